@@ -13,7 +13,7 @@ namespace Proto {
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification="Field and property naming matches fixed proto schema.")]
   public sealed class ForwardedAIBotMessageInfo : pb::IMessage<ForwardedAIBotMessageInfo>
       , pb::IMessage
-      , pb::IEquatable<ForwardedAIBotMessageInfo>
+      , global::System.IEquatable<ForwardedAIBotMessageInfo>
       , pb::IDeepCloneable<ForwardedAIBotMessageInfo>
   {
     private pb::UnknownFieldSet _unknownFields;

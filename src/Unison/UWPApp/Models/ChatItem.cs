@@ -1,0 +1,6 @@
+namespace Unison.UWPApp.Models
+{
+    public class ChatItem
+    {
+    }
+}
