@@ -15,6 +15,18 @@ public sealed partial class ClientPayload : pb::IMessage<ClientPayload> {
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
       public static partial class Types {
+        public enum DeviceType {
+          [pbr::OriginalName("PHONE")] Phone = 0,
+        }
+
+        public enum Platform {
+          [pbr::OriginalName("ANDROID")] Android = 0,
+        }
+
+        public enum ReleaseChannel {
+          [pbr::OriginalName("RELEASE")] Release = 0,
+        }
+
         [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class AppVersion : pb::IMessage<AppVersion> {
           private pb::UnknownFieldSet _unknownFields;
