@@ -846,6 +846,79 @@ namespace Proto {
             _unknownFields.WriteTo(output);
           }
         }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public int CalculateSize() {
+          int size = 0;
+          if (HasEventType) {
+            size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) EventType);
+          }
+          size += recentAvatarStickers_.CalculateSize(_repeated_recentAvatarStickers_codec);
+          if (_unknownFields != null) {
+            size += _unknownFields.CalculateSize();
+          }
+          return size;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public void MergeFrom(AvatarUpdatedAction other) {
+          if (other == null) {
+            return;
+          }
+          if (other.HasEventType) {
+            EventType = other.EventType;
+          }
+          recentAvatarStickers_.Add(other.recentAvatarStickers_);
+          _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public void MergeFrom(pb::CodedInputStream input) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+            if ((tag & 7) == 4) {
+              // Abort on any end group tag.
+              return;
+            }
+            switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                break;
+              case 8: {
+                EventType = (global::Proto.SyncActionValue.Types.AvatarUpdatedAction.Types.AvatarEventType) input.ReadEnum();
+                break;
+              }
+              case 18: {
+                recentAvatarStickers_.AddEntriesFrom(input, _repeated_recentAvatarStickers_codec);
+                break;
+              }
+            }
+          }
+        }
+
+        private static readonly pb::MessageParser<AvatarUpdatedAction> _parser = new pb::MessageParser<AvatarUpdatedAction>(() => new AvatarUpdatedAction());
+        // No line names a value of AvatarEventType, so the default is its zero value.
+        private static readonly global::Proto.SyncActionValue.Types.AvatarUpdatedAction.Types.AvatarEventType EventTypeDefaultValue = 0;
+        private static readonly pb::FieldCodec<global::Proto.SyncActionValue.Types.StickerAction> _repeated_recentAvatarStickers_codec
+            = pb::FieldCodec.ForMessage(18, global::Proto.SyncActionValue.Types.StickerAction.Parser);
+
+        #region Nested types
+        /// <summary>Container for nested types declared in the AvatarUpdatedAction message type.</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public static partial class Types {
+          public enum AvatarEventType {
+          }
+
+        }
+        #endregion
       }
     }
     #endregion

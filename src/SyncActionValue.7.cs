@@ -17,6 +17,13 @@ namespace Proto {
       public sealed partial class MusicUserIdAction : pb::IMessage<MusicUserIdAction>
           , pb::IDeepCloneable<MusicUserIdAction>
       {
+        private pb::UnknownFieldSet _unknownFields;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Runtime.CompilerServices.CompilerGenerated]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public static pb::MessageParser<MusicUserIdAction> Parser { get { return _parser; } }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -35,6 +42,12 @@ namespace Proto {
 
         private static readonly string MusicUserIdDefaultValue = "";
 
+        /// <summary>Field number for the "musicUserId" field.</summary>
+        public const int MusicUserIdFieldNumber = 1;
+        private string musicUserId_;
+
+        /// <summary>Field number for the "musicUserIdMap" field.</summary>
+        public const int MusicUserIdMapFieldNumber = 2;
         private readonly pbc::MapField<string, string> musicUserIdMap_ = new pbc::MapField<string, string>();
         /// <summary>
         /// Key uses tag 10 and value tag 18 inside each entry; the outer 18 is the map's own field

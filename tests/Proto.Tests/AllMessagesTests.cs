@@ -44,7 +44,7 @@ namespace Proto.Tests
             if (type == typeof(ulong)) return 5000000000UL + (ulong) seed;
             if (type == typeof(float)) return 1.5f + seed;
             if (type == typeof(double)) return 2.5 + seed;
-            if (type.IsEnum) return Enum.ToObject(type, Enum.GetValues(type).Cast<object>().Select(Convert.ToInt32).Max());
+            if (type.IsEnum) return Enum.ToObject(type, Enum.GetValues(type).Cast<object>().Select(Convert.ToInt32).DefaultIfEmpty(0).Max());
             if (typeof(IMessage).IsAssignableFrom(type)) return Fill((IMessage) Activator.CreateInstance(type), depth + 1);
             throw new NotSupportedException(type.FullName);
         }
@@ -58,22 +58,27 @@ namespace Proto.Tests
                 seed++;
                 if (property.CanWrite)
                     property.SetValue(message, Sample(property.PropertyType, seed, depth));
-                else if (property.GetValue(message) is IList list)
+                else
                 {
-                    var element = property.PropertyType.GetGenericArguments()[0];
-                    list.Add(Sample(element, seed, depth));
-                    list.Add(Sample(element, seed + 1, depth));
+                    Add(property.GetValue(message), seed, depth);
+                    Add(property.GetValue(message), seed + 1, depth);
                 }
             }
             return message;
         }
 
-        private static IMessage Parse(Type type, byte[] bytes)
+        /// <summary>Adds one entry to a repeated field or a map.</summary>
+        private static void Add(object collection, int seed, int depth)
         {
-            var message = (IMessage) Activator.CreateInstance(type);
-            message.MergeFrom(bytes);
-            return message;
+            var arguments = collection.GetType().GetGenericArguments();
+            if (collection is IDictionary map)
+                map[Sample(arguments[0], seed, depth)] = Sample(arguments[1], seed, depth);
+            else
+                ((IList) collection).Add(Sample(arguments[0], seed, depth));
         }
+
+        private static IMessage Parse(Type type, byte[] bytes) =>
+            ((MessageParser) type.GetProperty("Parser").GetValue(null)).ParseFrom(bytes);
 
         /// <summary>Compares field by field, so a field that Equals forgets is still checked.</summary>
         private static void AssertSameFields(object expected, object actual, string path)
@@ -82,6 +87,12 @@ namespace Proto.Tests
             {
                 foreach (var (property, _) in Fields(expected.GetType()))
                     AssertSameFields(property.GetValue(expected), property.GetValue(actual), path + "." + property.Name);
+            }
+            else if (expected is IDictionary expectedMap && actual is IDictionary actualMap)
+            {
+                Assert.True(expectedMap.Count == actualMap.Count, path + ": count differs");
+                foreach (DictionaryEntry entry in expectedMap)
+                    AssertSameFields(entry.Value, actualMap[entry.Key], path + "[" + entry.Key + "]");
             }
             else if (expected is IList expectedList && actual is IList actualList)
             {
@@ -128,12 +139,14 @@ namespace Proto.Tests
                 if (property.CanWrite)
                     property.SetValue(single, Sample(property.PropertyType, seed, 0));
                 else
-                    ((IList) property.GetValue(single)).Add(Sample(property.PropertyType.GetGenericArguments()[0], seed, 0));
+                    Add(property.GetValue(single), seed, 0);
                 var input = new CodedInputStream(single.ToByteArray());
                 Assert.True(number == WireFormat.GetTagFieldNumber(input.ReadTag()), type.Name + "." + property.Name + " is written under another number");
 
                 var changed = (IMessage) ((dynamic) full).Clone();
-                if (!property.CanWrite)
+                if (property.GetValue(changed) is IDictionary map)
+                    map.Remove(map.Keys.Cast<object>().First());
+                else if (!property.CanWrite)
                     ((IList) property.GetValue(changed)).RemoveAt(0);
                 else if (typeof(IMessage).IsAssignableFrom(property.PropertyType))
                     property.SetValue(changed, null);
