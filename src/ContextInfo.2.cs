@@ -745,6 +745,7 @@ namespace Proto {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class BusinessMessageForwardInfo : pb::IMessage<BusinessMessageForwardInfo>
       {
+        private static readonly pb::MessageParser<BusinessMessageForwardInfo> _parser = new pb::MessageParser<BusinessMessageForwardInfo>(() => new BusinessMessageForwardInfo());
         private pb::UnknownFieldSet _unknownFields;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -781,6 +782,7 @@ namespace Proto {
         #region Fields
         /// <summary>Field number for the "business_owner_jid" field.</summary>
         public const int BusinessOwnerJidFieldNumber = 1;
+        private readonly static string BusinessOwnerJidDefaultValue = "";
         private string businessOwnerJid_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -824,6 +826,89 @@ namespace Proto {
           // treats that as not equal.
           return Equals(other as BusinessMessageForwardInfo);
         }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public bool Equals(BusinessMessageForwardInfo other) {
+          if (ReferenceEquals(other, null)) {
+            return false;
+          }
+          if (ReferenceEquals(other, this)) {
+            return true;
+          }
+          if (BusinessOwnerJid != other.BusinessOwnerJid) return false;
+          return Equals(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public override int GetHashCode() {
+          int hash = 1;
+          if (HasBusinessOwnerJid) hash ^= BusinessOwnerJid.GetHashCode();
+          if (_unknownFields != null) {
+            hash ^= _unknownFields.GetHashCode();
+          }
+          return hash;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public void WriteTo(pb::CodedOutputStream output) {
+          if (HasBusinessOwnerJid) {
+            output.WriteRawTag(10);
+            output.WriteString(BusinessOwnerJid);
+          }
+          if (_unknownFields != null) {
+            _unknownFields.WriteTo(output);
+          }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public int CalculateSize() {
+          int size = 0;
+          if (HasBusinessOwnerJid) {
+            size += 1 + pb::CodedOutputStream.ComputeStringSize(BusinessOwnerJid);
+          }
+          if (_unknownFields != null) {
+            size += _unknownFields.CalculateSize();
+          }
+          return size;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public void MergeFrom(BusinessMessageForwardInfo other) {
+          if (other == null) {
+            return;
+          }
+          if (other.HasBusinessOwnerJid) {
+            BusinessOwnerJid = other.BusinessOwnerJid;
+          }
+          _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public void MergeFrom(pb::CodedInputStream input) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+            if ((tag & 7) == 4) {
+              // Abort on any end group tag.
+              return;
+            }
+            switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                break;
+              case 10: {
+                BusinessOwnerJid = input.ReadString();
+                break;
+              }
+            }
+          }
+        }
+
         #endregion
       }
 

@@ -5,6 +5,217 @@ namespace Proto {
     public sealed partial class ContextInfo : pb::IMessage<ContextInfo> {
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public ContextInfo() {
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public ContextInfo(ContextInfo other) : this() {
+        _hasBits0 = other._hasBits0;
+        stanzaId_ = other.stanzaId_;
+        participant_ = other.participant_;
+        quotedMessage_ = other.quotedMessage_ != null ? other.quotedMessage_.Clone() : null;
+        remoteJid_ = other.remoteJid_;
+        mentionedJid_ = other.mentionedJid_.Clone();
+        conversionSource_ = other.conversionSource_;
+        conversionData_ = other.conversionData_;
+        conversionDelaySeconds_ = other.conversionDelaySeconds_;
+        forwardingScore_ = other.forwardingScore_;
+        isForwarded_ = other.isForwarded_;
+        quotedAd_ = other.quotedAd_ != null ? other.quotedAd_.Clone() : null;
+        placeholderKey_ = other.placeholderKey_ != null ? other.placeholderKey_.Clone() : null;
+        expiration_ = other.expiration_;
+        ephemeralSettingTimestamp_ = other.ephemeralSettingTimestamp_;
+        ephemeralSharedSecret_ = other.ephemeralSharedSecret_;
+        externalAdReply_ = other.externalAdReply_ != null ? other.externalAdReply_.Clone() : null;
+        entryPointConversionSource_ = other.entryPointConversionSource_;
+        entryPointConversionApp_ = other.entryPointConversionApp_;
+        entryPointConversionDelaySeconds_ = other.entryPointConversionDelaySeconds_;
+        disappearingMode_ = other.disappearingMode_ != null ? other.disappearingMode_.Clone() : null;
+        actionLink_ = other.actionLink_ != null ? other.actionLink_.Clone() : null;
+        groupSubject_ = other.groupSubject_;
+        parentGroupJid_ = other.parentGroupJid_;
+        trustBannerType_ = other.trustBannerType_;
+        trustBannerAction_ = other.trustBannerAction_;
+        isSampled_ = other.isSampled_;
+        groupMentions_ = other.groupMentions_.Clone();
+        utm_ = other.utm_ != null ? other.utm_.Clone() : null;
+        forwardedNewsletterMessageInfo_ = other.forwardedNewsletterMessageInfo_ != null ? other.forwardedNewsletterMessageInfo_.Clone() : null;
+        businessMessageForwardInfo_ = other.businessMessageForwardInfo_ != null ? other.businessMessageForwardInfo_.Clone() : null;
+        smbClientCampaignId_ = other.smbClientCampaignId_;
+        smbServerCampaignId_ = other.smbServerCampaignId_;
+        dataSharingContext_ = other.dataSharingContext_ != null ? other.dataSharingContext_.Clone() : null;
+        alwaysShowAdAttribution_ = other.alwaysShowAdAttribution_;
+        featureEligibilities_ = other.featureEligibilities_ != null ? other.featureEligibilities_.Clone() : null;
+        entryPointConversionExternalSource_ = other.entryPointConversionExternalSource_;
+        entryPointConversionExternalMedium_ = other.entryPointConversionExternalMedium_;
+        ctwaSignals_ = other.ctwaSignals_;
+        ctwaPayload_ = other.ctwaPayload_;
+        forwardedAiBotMessageInfo_ = other.forwardedAiBotMessageInfo_ != null ? other.forwardedAiBotMessageInfo_.Clone() : null;
+        statusAttributionType_ = other.statusAttributionType_;
+        urlTrackingMap_ = other.urlTrackingMap_ != null ? other.urlTrackingMap_.Clone() : null;
+        pairedMediaType_ = other.pairedMediaType_;
+        rankingVersion_ = other.rankingVersion_;
+        memberLabel_ = other.memberLabel_ != null ? other.memberLabel_.Clone() : null;
+        isQuestion_ = other.isQuestion_;
+        statusSourceType_ = other.statusSourceType_;
+        statusAttributions_ = other.statusAttributions_.Clone();
+        isGroupStatus_ = other.isGroupStatus_;
+        forwardOrigin_ = other.forwardOrigin_;
+        questionReplyQuotedMessage_ = other.questionReplyQuotedMessage_ != null ? other.questionReplyQuotedMessage_.Clone() : null;
+        statusAudienceMetadata_ = other.statusAudienceMetadata_ != null ? other.statusAudienceMetadata_.Clone() : null;
+        nonJidMentions_ = other.nonJidMentions_;
+        quotedType_ = other.quotedType_;
+        botMessageSharingInfo_ = other.botMessageSharingInfo_ != null ? other.botMessageSharingInfo_.Clone() : null;
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public ContextInfo Clone() {
+        return new ContextInfo(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as ContextInfo);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(ContextInfo other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        if (StanzaId != other.StanzaId) return false;
+        if (Participant != other.Participant) return false;
+        if (!object.Equals(QuotedMessage, other.QuotedMessage)) return false;
+        if (RemoteJid != other.RemoteJid) return false;
+        if(!mentionedJid_.Equals(other.mentionedJid_)) return false;
+        if (ConversionSource != other.ConversionSource) return false;
+        if (ConversionData != other.ConversionData) return false;
+        if (ConversionDelaySeconds != other.ConversionDelaySeconds) return false;
+        if (ForwardingScore != other.ForwardingScore) return false;
+        if (IsForwarded != other.IsForwarded) return false;
+        if (!object.Equals(QuotedAd, other.QuotedAd)) return false;
+        if (!object.Equals(PlaceholderKey, other.PlaceholderKey)) return false;
+        if (Expiration != other.Expiration) return false;
+        if (EphemeralSettingTimestamp != other.EphemeralSettingTimestamp) return false;
+        if (EphemeralSharedSecret != other.EphemeralSharedSecret) return false;
+        if (!object.Equals(ExternalAdReply, other.ExternalAdReply)) return false;
+        if (EntryPointConversionSource != other.EntryPointConversionSource) return false;
+        if (EntryPointConversionApp != other.EntryPointConversionApp) return false;
+        if (EntryPointConversionDelaySeconds != other.EntryPointConversionDelaySeconds) return false;
+        if (!object.Equals(DisappearingMode, other.DisappearingMode)) return false;
+        if (!object.Equals(ActionLink, other.ActionLink)) return false;
+        if (GroupSubject != other.GroupSubject) return false;
+        if (ParentGroupJid != other.ParentGroupJid) return false;
+        if (TrustBannerType != other.TrustBannerType) return false;
+        if (TrustBannerAction != other.TrustBannerAction) return false;
+        if (IsSampled != other.IsSampled) return false;
+        if(!groupMentions_.Equals(other.groupMentions_)) return false;
+        if (!object.Equals(Utm, other.Utm)) return false;
+        if (!object.Equals(ForwardedNewsletterMessageInfo, other.ForwardedNewsletterMessageInfo)) return false;
+        if (!object.Equals(BusinessMessageForwardInfo, other.BusinessMessageForwardInfo)) return false;
+        if (SmbClientCampaignId != other.SmbClientCampaignId) return false;
+        if (SmbServerCampaignId != other.SmbServerCampaignId) return false;
+        if (!object.Equals(DataSharingContext, other.DataSharingContext)) return false;
+        if (AlwaysShowAdAttribution != other.AlwaysShowAdAttribution) return false;
+        if (!object.Equals(FeatureEligibilities, other.FeatureEligibilities)) return false;
+        if (EntryPointConversionExternalSource != other.EntryPointConversionExternalSource) return false;
+        if (EntryPointConversionExternalMedium != other.EntryPointConversionExternalMedium) return false;
+        if (CtwaSignals != other.CtwaSignals) return false;
+        if (CtwaPayload != other.CtwaPayload) return false;
+        if (!object.Equals(ForwardedAiBotMessageInfo, other.ForwardedAiBotMessageInfo)) return false;
+        if (StatusAttributionType != other.StatusAttributionType) return false;
+        if (!object.Equals(UrlTrackingMap, other.UrlTrackingMap)) return false;
+        if (PairedMediaType != other.PairedMediaType) return false;
+        if (RankingVersion != other.RankingVersion) return false;
+        if (!object.Equals(MemberLabel, other.MemberLabel)) return false;
+        if (IsQuestion != other.IsQuestion) return false;
+        if (StatusSourceType != other.StatusSourceType) return false;
+        if(!statusAttributions_.Equals(other.statusAttributions_)) return false;
+        if (IsGroupStatus != other.IsGroupStatus) return false;
+        if (ForwardOrigin != other.ForwardOrigin) return false;
+        if (!object.Equals(QuestionReplyQuotedMessage, other.QuestionReplyQuotedMessage)) return false;
+        if (!object.Equals(StatusAudienceMetadata, other.StatusAudienceMetadata)) return false;
+        if (NonJidMentions != other.NonJidMentions) return false;
+        if (QuotedType != other.QuotedType) return false;
+        if (!object.Equals(BotMessageSharingInfo, other.BotMessageSharingInfo)) return false;
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (HasStanzaId) hash ^= StanzaId.GetHashCode();
+        if (HasParticipant) hash ^= Participant.GetHashCode();
+        if (quotedMessage_ != null) hash ^= QuotedMessage.GetHashCode();
+        if (HasRemoteJid) hash ^= RemoteJid.GetHashCode();
+        hash ^= mentionedJid_.GetHashCode();
+        if (HasConversionSource) hash ^= ConversionSource.GetHashCode();
+        if (HasConversionData) hash ^= ConversionData.GetHashCode();
+        if (HasConversionDelaySeconds) hash ^= ConversionDelaySeconds.GetHashCode();
+        if (HasForwardingScore) hash ^= ForwardingScore.GetHashCode();
+        if (HasIsForwarded) hash ^= IsForwarded.GetHashCode();
+        if (quotedAd_ != null) hash ^= QuotedAd.GetHashCode();
+        if (placeholderKey_ != null) hash ^= PlaceholderKey.GetHashCode();
+        if (HasExpiration) hash ^= Expiration.GetHashCode();
+        if (HasEphemeralSettingTimestamp) hash ^= EphemeralSettingTimestamp.GetHashCode();
+        if (HasEphemeralSharedSecret) hash ^= EphemeralSharedSecret.GetHashCode();
+        if (externalAdReply_ != null) hash ^= ExternalAdReply.GetHashCode();
+        if (HasEntryPointConversionSource) hash ^= EntryPointConversionSource.GetHashCode();
+        if (HasEntryPointConversionApp) hash ^= EntryPointConversionApp.GetHashCode();
+        if (HasEntryPointConversionDelaySeconds) hash ^= EntryPointConversionDelaySeconds.GetHashCode();
+        if (disappearingMode_ != null) hash ^= DisappearingMode.GetHashCode();
+        if (actionLink_ != null) hash ^= ActionLink.GetHashCode();
+        if (HasGroupSubject) hash ^= GroupSubject.GetHashCode();
+        if (HasParentGroupJid) hash ^= ParentGroupJid.GetHashCode();
+        if (HasTrustBannerType) hash ^= TrustBannerType.GetHashCode();
+        if (HasTrustBannerAction) hash ^= TrustBannerAction.GetHashCode();
+        if (HasIsSampled) hash ^= IsSampled.GetHashCode();
+        hash ^= groupMentions_.GetHashCode();
+        if (utm_ != null) hash ^= Utm.GetHashCode();
+        if (forwardedNewsletterMessageInfo_ != null) hash ^= ForwardedNewsletterMessageInfo.GetHashCode();
+        if (businessMessageForwardInfo_ != null) hash ^= BusinessMessageForwardInfo.GetHashCode();
+        if (HasSmbClientCampaignId) hash ^= SmbClientCampaignId.GetHashCode();
+        if (HasSmbServerCampaignId) hash ^= SmbServerCampaignId.GetHashCode();
+        if (dataSharingContext_ != null) hash ^= DataSharingContext.GetHashCode();
+        if (HasAlwaysShowAdAttribution) hash ^= AlwaysShowAdAttribution.GetHashCode();
+        if (featureEligibilities_ != null) hash ^= FeatureEligibilities.GetHashCode();
+        if (HasEntryPointConversionExternalSource) hash ^= EntryPointConversionExternalSource.GetHashCode();
+        if (HasEntryPointConversionExternalMedium) hash ^= EntryPointConversionExternalMedium.GetHashCode();
+        if (HasCtwaSignals) hash ^= CtwaSignals.GetHashCode();
+        if (HasCtwaPayload) hash ^= CtwaPayload.GetHashCode();
+        if (forwardedAiBotMessageInfo_ != null) hash ^= ForwardedAiBotMessageInfo.GetHashCode();
+        if (HasStatusAttributionType) hash ^= StatusAttributionType.GetHashCode();
+        if (urlTrackingMap_ != null) hash ^= UrlTrackingMap.GetHashCode();
+        if (HasPairedMediaType) hash ^= PairedMediaType.GetHashCode();
+        if (HasRankingVersion) hash ^= RankingVersion.GetHashCode();
+        if (memberLabel_ != null) hash ^= MemberLabel.GetHashCode();
+        if (HasIsQuestion) hash ^= IsQuestion.GetHashCode();
+        if (HasStatusSourceType) hash ^= StatusSourceType.GetHashCode();
+        hash ^= statusAttributions_.GetHashCode();
+        if (HasIsGroupStatus) hash ^= IsGroupStatus.GetHashCode();
+        if (HasForwardOrigin) hash ^= ForwardOrigin.GetHashCode();
+        if (questionReplyQuotedMessage_ != null) hash ^= QuestionReplyQuotedMessage.GetHashCode();
+        if (statusAudienceMetadata_ != null) hash ^= StatusAudienceMetadata.GetHashCode();
+        if (HasNonJidMentions) hash ^= NonJidMentions.GetHashCode();
+        if (HasQuotedType) hash ^= QuotedType.GetHashCode();
+        if (botMessageSharingInfo_ != null) hash ^= BotMessageSharingInfo.GetHashCode();
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       public override string ToString() {
         // Produces the JSON diagnostic form for logging and debugging. It is not the wire format
         // and is not meant to be parsed back.

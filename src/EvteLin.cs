@@ -15,6 +15,186 @@ namespace Proto {
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as ProtocolMessage);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public bool Equals(ProtocolMessage other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        if (!object.Equals(Key, other.Key)) return false;
+        if (Type != other.Type) return false;
+        if (EphemeralExpiration != other.EphemeralExpiration) return false;
+        if (EphemeralSettingTimestamp != other.EphemeralSettingTimestamp) return false;
+        if (!object.Equals(HistorySyncNotification, other.HistorySyncNotification)) return false;
+        if (!object.Equals(AppStateSyncKeyShare, other.AppStateSyncKeyShare)) return false;
+        if (!object.Equals(AppStateSyncKeyRequest, other.AppStateSyncKeyRequest)) return false;
+        if (!object.Equals(InitialSecurityNotificationSettingSync, other.InitialSecurityNotificationSettingSync)) return false;
+        if (!object.Equals(AppStateFatalExceptionNotification, other.AppStateFatalExceptionNotification)) return false;
+        if (!object.Equals(DisappearingMode, other.DisappearingMode)) return false;
+        if (!object.Equals(EditedMessage, other.EditedMessage)) return false;
+        if (TimestampMs != other.TimestampMs) return false;
+        if (!object.Equals(PeerDataOperationRequestMessage, other.PeerDataOperationRequestMessage)) return false;
+        if (!object.Equals(PeerDataOperationRequestResponseMessage, other.PeerDataOperationRequestResponseMessage)) return false;
+        if (!object.Equals(BotFeedbackMessage, other.BotFeedbackMessage)) return false;
+        if (InvokerJid != other.InvokerJid) return false;
+        if (!object.Equals(RequestWelcomeMessageMetadata, other.RequestWelcomeMessageMetadata)) return false;
+        if (!object.Equals(MediaNotifyMessage, other.MediaNotifyMessage)) return false;
+        if (!object.Equals(CloudApiThreadControlNotification, other.CloudApiThreadControlNotification)) return false;
+        if (!object.Equals(LidMigrationMappingSyncMessage, other.LidMigrationMappingSyncMessage)) return false;
+        if (!object.Equals(LimitSharing, other.LimitSharing)) return false;
+        if (AiPsiMetadata != other.AiPsiMetadata) return false;
+        if (!object.Equals(AiQueryFanout, other.AiQueryFanout)) return false;
+        if (!object.Equals(MemberLabel, other.MemberLabel)) return false;
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (key_ != null) hash ^= Key.GetHashCode();
+        if (HasType) hash ^= Type.GetHashCode();
+        if (HasEphemeralExpiration) hash ^= EphemeralExpiration.GetHashCode();
+        if (HasEphemeralSettingTimestamp) hash ^= EphemeralSettingTimestamp.GetHashCode();
+        if (historySyncNotification_ != null) hash ^= HistorySyncNotification.GetHashCode();
+        if (appStateSyncKeyShare_ != null) hash ^= AppStateSyncKeyShare.GetHashCode();
+        if (appStateSyncKeyRequest_ != null) hash ^= AppStateSyncKeyRequest.GetHashCode();
+        if (initialSecurityNotificationSettingSync_ != null) hash ^= InitialSecurityNotificationSettingSync.GetHashCode();
+        if (appStateFatalExceptionNotification_ != null) hash ^= AppStateFatalExceptionNotification.GetHashCode();
+        if (disappearingMode_ != null) hash ^= DisappearingMode.GetHashCode();
+        if (editedMessage_ != null) hash ^= EditedMessage.GetHashCode();
+        if (HasTimestampMs) hash ^= TimestampMs.GetHashCode();
+        if (peerDataOperationRequestMessage_ != null) hash ^= PeerDataOperationRequestMessage.GetHashCode();
+        if (peerDataOperationRequestResponseMessage_ != null) hash ^= PeerDataOperationRequestResponseMessage.GetHashCode();
+        if (botFeedbackMessage_ != null) hash ^= BotFeedbackMessage.GetHashCode();
+        if (HasInvokerJid) hash ^= InvokerJid.GetHashCode();
+        if (requestWelcomeMessageMetadata_ != null) hash ^= RequestWelcomeMessageMetadata.GetHashCode();
+        if (mediaNotifyMessage_ != null) hash ^= MediaNotifyMessage.GetHashCode();
+        if (cloudApiThreadControlNotification_ != null) hash ^= CloudApiThreadControlNotification.GetHashCode();
+        if (lidMigrationMappingSyncMessage_ != null) hash ^= LidMigrationMappingSyncMessage.GetHashCode();
+        if (limitSharing_ != null) hash ^= LimitSharing.GetHashCode();
+        if (HasAiPsiMetadata) hash ^= AiPsiMetadata.GetHashCode();
+        if (aiQueryFanout_ != null) hash ^= AiQueryFanout.GetHashCode();
+        if (memberLabel_ != null) hash ^= MemberLabel.GetHashCode();
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+        if (key_ != null) {
+          output.WriteRawTag(10);
+          output.WriteMessage(Key);
+        }
+        if (HasType) {
+          output.WriteRawTag(16);
+          output.WriteEnum((int) Type);
+        }
+        if (HasEphemeralExpiration) {
+          output.WriteRawTag(32);
+          output.WriteUInt32(EphemeralExpiration);
+        }
+        if (HasEphemeralSettingTimestamp) {
+          output.WriteRawTag(40);
+          output.WriteInt64(EphemeralSettingTimestamp);
+        }
+        if (historySyncNotification_ != null) {
+          output.WriteRawTag(50);
+          output.WriteMessage(HistorySyncNotification);
+        }
+        if (appStateSyncKeyShare_ != null) {
+          output.WriteRawTag(58);
+          output.WriteMessage(AppStateSyncKeyShare);
+        }
+        if (appStateSyncKeyRequest_ != null) {
+          output.WriteRawTag(66);
+          output.WriteMessage(AppStateSyncKeyRequest);
+        }
+        if (initialSecurityNotificationSettingSync_ != null) {
+          output.WriteRawTag(74);
+          output.WriteMessage(InitialSecurityNotificationSettingSync);
+        }
+        if (appStateFatalExceptionNotification_ != null) {
+          output.WriteRawTag(82);
+          output.WriteMessage(AppStateFatalExceptionNotification);
+        }
+        if (disappearingMode_ != null) {
+          output.WriteRawTag(90);
+          output.WriteMessage(DisappearingMode);
+        }
+        if (editedMessage_ != null) {
+          output.WriteRawTag(114);
+          output.WriteMessage(EditedMessage);
+        }
+        if (HasTimestampMs) {
+          output.WriteRawTag(120);
+          output.WriteInt64(TimestampMs);
+        }
+        if (peerDataOperationRequestMessage_ != null) {
+          output.WriteRawTag(130, 1);
+          output.WriteMessage(PeerDataOperationRequestMessage);
+        }
+        if (peerDataOperationRequestResponseMessage_ != null) {
+          output.WriteRawTag(138, 1);
+          output.WriteMessage(PeerDataOperationRequestResponseMessage);
+        }
+        if (botFeedbackMessage_ != null) {
+          output.WriteRawTag(146, 1);
+          output.WriteMessage(BotFeedbackMessage);
+        }
+        if (HasInvokerJid) {
+          output.WriteRawTag(154, 1);
+          output.WriteString(InvokerJid);
+        }
+        if (requestWelcomeMessageMetadata_ != null) {
+          output.WriteRawTag(162, 1);
+          output.WriteMessage(RequestWelcomeMessageMetadata);
+        }
+        if (mediaNotifyMessage_ != null) {
+          output.WriteRawTag(170, 1);
+          output.WriteMessage(MediaNotifyMessage);
+        }
+        if (cloudApiThreadControlNotification_ != null) {
+          output.WriteRawTag(178, 1);
+          output.WriteMessage(CloudApiThreadControlNotification);
+        }
+        if (lidMigrationMappingSyncMessage_ != null) {
+          output.WriteRawTag(186, 1);
+          output.WriteMessage(LidMigrationMappingSyncMessage);
+        }
+        if (limitSharing_ != null) {
+          output.WriteRawTag(194, 1);
+          output.WriteMessage(LimitSharing);
+        }
+        if (HasAiPsiMetadata) {
+          output.WriteRawTag(202, 1);
+          output.WriteBytes(AiPsiMetadata);
+        }
+        if (aiQueryFanout_ != null) {
+          output.WriteRawTag(210, 1);
+          output.WriteMessage(AiQueryFanout);
+        }
+        if (memberLabel_ != null) {
+          output.WriteRawTag(218, 1);
+          output.WriteMessage(MemberLabel);
+        }
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
       public int CalculateSize() {
         // This total must equal exactly what the write path emits for the same state.
         // Length-prefixed embedding of this message in a parent relies on it, and a mismatch
@@ -690,6 +870,38 @@ namespace Proto {
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (key_ == null) {
+              Key = new global::Proto.MessageKey();
+            }
+            input.ReadMessage(Key);
+            break;
+          }
+          case 18: {
+            Text = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+    private static readonly pb::MessageParser<QuestionResponseMessage> _parser = new pb::MessageParser<QuestionResponseMessage>(() => new QuestionResponseMessage());
+
+    private static readonly string TextDefaultValue = "";
 
   }
 

@@ -677,6 +677,232 @@ public sealed partial class Message: pb::IMessage<Message>
           }
           #endregion
     }
+
+    [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+    public sealed partial class VideoEndCard : pb::IMessage<VideoEndCard>
+    {
+      private static readonly pb::MessageParser<VideoEndCard> _parser = new pb::MessageParser<VideoEndCard>(() => new VideoEndCard());
+      private pb::UnknownFieldSet _unknownFields;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public static pb::MessageParser<VideoEndCard> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        // The file descriptor is not part of this code.
+        get { return null; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public VideoEndCard() {
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public VideoEndCard(VideoEndCard other) : this() {
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public VideoEndCard Clone() {
+        return new VideoEndCard(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as VideoEndCard);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public bool Equals(VideoEndCard other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public void MergeFrom(VideoEndCard other) {
+        if (other == null) {
+          return;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+              break;
+          }
+        }
+      }
+
+    }
+
+    [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+    public sealed partial class PaymentLinkMetadata : pb::IMessage<PaymentLinkMetadata>
+    {
+      private static readonly pb::MessageParser<PaymentLinkMetadata> _parser = new pb::MessageParser<PaymentLinkMetadata>(() => new PaymentLinkMetadata());
+      private pb::UnknownFieldSet _unknownFields;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public static pb::MessageParser<PaymentLinkMetadata> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        // The file descriptor is not part of this code.
+        get { return null; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public PaymentLinkMetadata() {
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public PaymentLinkMetadata(PaymentLinkMetadata other) : this() {
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public PaymentLinkMetadata Clone() {
+        return new PaymentLinkMetadata(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as PaymentLinkMetadata);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public bool Equals(PaymentLinkMetadata other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public void MergeFrom(PaymentLinkMetadata other) {
+        if (other == null) {
+          return;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+              break;
+          }
+        }
+      }
+
+    }
   }
 }
 }

@@ -759,6 +759,104 @@ namespace Proto {
           // written.
           requestId_ = null;
         }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public override bool Equals(object other) {
+          return Equals(other as FullHistorySyncOnDemandRequestMetadata);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public bool Equals(FullHistorySyncOnDemandRequestMetadata other) {
+          if (ReferenceEquals(other, null)) {
+            return false;
+          }
+          if (ReferenceEquals(other, this)) {
+            return true;
+          }
+          if (RequestId != other.RequestId) return false;
+          return Equals(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public override int GetHashCode() {
+          int hash = 1;
+          if (HasRequestId) hash ^= RequestId.GetHashCode();
+          if (_unknownFields != null) {
+            hash ^= _unknownFields.GetHashCode();
+          }
+          return hash;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public void WriteTo(pb::CodedOutputStream output) {
+          if (HasRequestId) {
+            output.WriteRawTag(10);
+            output.WriteString(RequestId);
+          }
+          if (_unknownFields != null) {
+            _unknownFields.WriteTo(output);
+          }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public int CalculateSize() {
+          int size = 0;
+          if (HasRequestId) {
+            size += 1 + pb::CodedOutputStream.ComputeStringSize(RequestId);
+          }
+          if (_unknownFields != null) {
+            size += _unknownFields.CalculateSize();
+          }
+          return size;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public void MergeFrom(FullHistorySyncOnDemandRequestMetadata other) {
+          if (other == null) {
+            return;
+          }
+          if (other.HasRequestId) {
+            RequestId = other.RequestId;
+          }
+          _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public void MergeFrom(pb::CodedInputStream input) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+          if ((tag & 7) == 4) {
+            // Abort on any end group tag.
+            return;
+          }
+          switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                break;
+              case 10: {
+                RequestId = input.ReadString();
+                break;
+              }
+            }
+          }
+        }
+
+        private static readonly pb::MessageParser<FullHistorySyncOnDemandRequestMetadata> _parser = new pb::MessageParser<FullHistorySyncOnDemandRequestMetadata>(() => new FullHistorySyncOnDemandRequestMetadata());
+        private readonly static string RequestIdDefaultValue = "";
       }
     }
   }

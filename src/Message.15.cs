@@ -461,8 +461,8 @@ namespace Proto {
         private pb::UnknownFieldSet _unknownFields;
         /// <summary>
         /// Presence for the scalar fields is packed into this int: bit 1 fileLength, bit 2
-        /// syncType, bit 4 chunkOrder, bit 8 progress. String, bytes and message fields use null
-        /// for absent instead.
+        /// syncType, bit 4 chunkOrder, bit 8 progress, bit 16 oldestMsgInChunkTimestampSec. String,
+        /// bytes and message fields use null for absent instead.
         /// </summary>
         private int _hasBits0;
 
@@ -798,6 +798,10 @@ namespace Proto {
         /// Null means absent. The copy constructor deep-clones it when set.
         /// </summary>
         private global::Proto.Message.Types.HistorySyncMessageAccessStatus messageAccessStatus_;
+      }
+
+      public enum HistorySyncType {
+        [pbr::OriginalName("INITIAL_BOOTSTRAP")] InitialBootstrap = 0,
       }
     }
     #endregion

@@ -12,6 +12,100 @@ namespace Proto {
       public sealed partial class InitialSecurityNotificationSettingSync : pb::IMessage<InitialSecurityNotificationSettingSync>
       {
         private static readonly pb::MessageParser<InitialSecurityNotificationSettingSync> _parser = new pb::MessageParser<InitialSecurityNotificationSettingSync>(() => new InitialSecurityNotificationSettingSync());
+        private pb::UnknownFieldSet _unknownFields;
+        private int _hasBits0;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public static pb::MessageParser<InitialSecurityNotificationSettingSync> Parser { get { return _parser; } }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public static pbr::MessageDescriptor Descriptor {
+          // The file descriptor is not part of this code.
+          get { return null; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        pbr::MessageDescriptor pb::IMessage.Descriptor {
+          get { return Descriptor; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public InitialSecurityNotificationSettingSync() {
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public InitialSecurityNotificationSettingSync(InitialSecurityNotificationSettingSync other) : this() {
+          _hasBits0 = other._hasBits0;
+          securityNotificationEnabled_ = other.securityNotificationEnabled_;
+          _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public InitialSecurityNotificationSettingSync Clone() {
+          return new InitialSecurityNotificationSettingSync(this);
+        }
+
+        /// <summary>Field number for the "securityNotificationEnabled" field.</summary>
+        public const int SecurityNotificationEnabledFieldNumber = 1;
+        private bool securityNotificationEnabled_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public bool SecurityNotificationEnabled {
+          get { if ((_hasBits0 & 1) != 0) { return securityNotificationEnabled_; } else { return SecurityNotificationEnabledDefaultValue; } }
+          set {
+            _hasBits0 |= 1;
+            securityNotificationEnabled_ = value;
+          }
+        }
+        /// <summary>Gets whether the "securityNotificationEnabled" field is set</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public bool HasSecurityNotificationEnabled {
+          get { return (_hasBits0 & 1) != 0; }
+        }
+        /// <summary>Clears the value of the "securityNotificationEnabled" field</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public void ClearSecurityNotificationEnabled() {
+          _hasBits0 &= ~1;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public override bool Equals(object other) {
+          return Equals(other as InitialSecurityNotificationSettingSync);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public bool Equals(InitialSecurityNotificationSettingSync other) {
+          if (ReferenceEquals(other, null)) {
+            return false;
+          }
+          if (ReferenceEquals(other, this)) {
+            return true;
+          }
+          if (SecurityNotificationEnabled != other.SecurityNotificationEnabled) return false;
+          return Equals(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public override int GetHashCode() {
+          int hash = 1;
+          if (HasSecurityNotificationEnabled) hash ^= SecurityNotificationEnabled.GetHashCode();
+          if (_unknownFields != null) {
+            hash ^= _unknownFields.GetHashCode();
+          }
+          return hash;
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public override string ToString() {
@@ -249,7 +343,7 @@ namespace Proto {
         }
 
         /// <summary>Field number for the "nativeFlowMessage" field.</summary>
-        public const int NativeFlowMessageFieldNumber = 4;
+        public const int NativeFlowMessageFieldNumber = 6;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public global::Proto.Message.Types.InteractiveMessage.Types.NativeFlowMessage NativeFlowMessage {
@@ -276,6 +370,14 @@ namespace Proto {
         /// Shared storage for all oneof members. interactiveMessageCase_ records which type it
         /// currently holds.
         /// </summary>
+        /// <summary>Enum of possible cases for the "interactiveMessage" oneof.</summary>
+        public enum InteractiveMessageOneofCase {
+          None = 0,
+          ShopStorefrontMessage = 4,
+          CollectionMessage = 5,
+          NativeFlowMessage = 6,
+          CarouselMessage = 7,
+        }
         private object interactiveMessage_;
         private InteractiveMessageOneofCase interactiveMessageCase_ = InteractiveMessageOneofCase.None;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -622,6 +724,7 @@ namespace Proto {
           [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
           public sealed partial class Body : pb::IMessage<Body>
           {
+            private static readonly pb::MessageParser<Body> _parser = new pb::MessageParser<Body>(() => new Body());
             private pb::UnknownFieldSet _unknownFields;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -663,6 +766,8 @@ namespace Proto {
 
             /// <summary>Field number for the "text" field.</summary>
             public const int TextFieldNumber = 1;
+            private readonly static string TextDefaultValue = "";
+
             private string text_;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -683,6 +788,100 @@ namespace Proto {
             public bool HasText {
               // Set means assigned or read from the input, even when the value equals the default.
               get { return text_ != null; }
+            }
+            /// <summary>Clears the value of the "text" field</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+            public void ClearText() {
+              text_ = null;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+            public override bool Equals(object other) {
+              return Equals(other as Body);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+            public bool Equals(Body other) {
+              if (ReferenceEquals(other, null)) {
+                return false;
+              }
+              if (ReferenceEquals(other, this)) {
+                return true;
+              }
+              if (Text != other.Text) return false;
+              return Equals(_unknownFields, other._unknownFields);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+            public override int GetHashCode() {
+              int hash = 1;
+              if (HasText) hash ^= Text.GetHashCode();
+              if (_unknownFields != null) {
+                hash ^= _unknownFields.GetHashCode();
+              }
+              return hash;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+            public void WriteTo(pb::CodedOutputStream output) {
+              if (HasText) {
+                output.WriteRawTag(10);
+                output.WriteString(Text);
+              }
+              if (_unknownFields != null) {
+                _unknownFields.WriteTo(output);
+              }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+            public int CalculateSize() {
+              int size = 0;
+              if (HasText) {
+                size += 1 + pb::CodedOutputStream.ComputeStringSize(Text);
+              }
+              if (_unknownFields != null) {
+                size += _unknownFields.CalculateSize();
+              }
+              return size;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+            public void MergeFrom(Body other) {
+              if (other == null) {
+                return;
+              }
+              if (other.HasText) {
+                Text = other.Text;
+              }
+              _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+            public void MergeFrom(pb::CodedInputStream input) {
+              uint tag;
+              while ((tag = input.ReadTag()) != 0) {
+                if ((tag & 7) == 4) {
+                  // Abort on any end group tag.
+                  return;
+                }
+                switch(tag) {
+                  default:
+                    _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                    break;
+                  case 10: {
+                    Text = input.ReadString();
+                    break;
+                  }
+                }
+              }
             }
           }
 

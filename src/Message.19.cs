@@ -401,6 +401,7 @@ namespace Proto {
 
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class ListMessage : pb::IMessage<ListMessage> {
+        private static readonly pb::MessageParser<ListMessage> _parser = new pb::MessageParser<ListMessage>(() => new ListMessage());
         private pb::UnknownFieldSet _unknownFields;
         private int _hasBits0;
 
@@ -454,6 +455,8 @@ namespace Proto {
         }
 
         public const int TitleFieldNumber = 1;
+        private readonly static string TitleDefaultValue = "";
+
         private string title_;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -480,6 +483,8 @@ namespace Proto {
         }
 
         public const int DescriptionFieldNumber = 2;
+        private readonly static string DescriptionDefaultValue = "";
+
         private string description_;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -504,6 +509,8 @@ namespace Proto {
         }
 
         public const int ButtonTextFieldNumber = 3;
+        private readonly static string ButtonTextDefaultValue = "";
+
         private string buttonText_;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -528,6 +535,8 @@ namespace Proto {
         }
 
         public const int ListTypeFieldNumber = 4;
+        private readonly static global::Proto.Message.Types.ListMessage.Types.ListType ListTypeDefaultValue = 0;
+
         private global::Proto.Message.Types.ListMessage.Types.ListType listType_;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -556,6 +565,8 @@ namespace Proto {
         }
 
         public const int SectionsFieldNumber = 5;
+        private static readonly pb::FieldCodec<global::Proto.Message.Types.ListMessage.Types.Section> _repeated_sections_codec
+            = pb::FieldCodec.ForMessage(42, global::Proto.Message.Types.ListMessage.Types.Section.Parser);
         /// <summary>
         /// The list is created once and never replaced; callers add and remove items through
         /// Sections rather than assigning a new list.
@@ -580,6 +591,8 @@ namespace Proto {
         }
 
         public const int FooterTextFieldNumber = 7;
+        private readonly static string FooterTextDefaultValue = "";
+
         private string footerText_;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -740,6 +753,98 @@ namespace Proto {
             size += _unknownFields.CalculateSize();
           }
           return size;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public void MergeFrom(ListMessage other) {
+          if (other == null) {
+            return;
+          }
+          if (other.HasTitle) {
+            Title = other.Title;
+          }
+          if (other.HasDescription) {
+            Description = other.Description;
+          }
+          if (other.HasButtonText) {
+            ButtonText = other.ButtonText;
+          }
+          if (other.HasListType) {
+            ListType = other.ListType;
+          }
+          sections_.Add(other.sections_);
+          if (other.productListInfo_ != null) {
+            if (productListInfo_ == null) {
+              ProductListInfo = new global::Proto.Message.Types.ListMessage.Types.ProductListInfo();
+            }
+            ProductListInfo.MergeFrom(other.ProductListInfo);
+          }
+          if (other.HasFooterText) {
+            FooterText = other.FooterText;
+          }
+          if (other.contextInfo_ != null) {
+            if (contextInfo_ == null) {
+              ContextInfo = new global::Proto.ContextInfo();
+            }
+            ContextInfo.MergeFrom(other.ContextInfo);
+          }
+          _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public void MergeFrom(pb::CodedInputStream input) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+          if ((tag & 7) == 4) {
+            // Abort on any end group tag.
+            return;
+          }
+          switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                break;
+              case 10: {
+                Title = input.ReadString();
+                break;
+              }
+              case 18: {
+                Description = input.ReadString();
+                break;
+              }
+              case 26: {
+                ButtonText = input.ReadString();
+                break;
+              }
+              case 32: {
+                ListType = (global::Proto.Message.Types.ListMessage.Types.ListType) input.ReadEnum();
+                break;
+              }
+              case 42: {
+                sections_.AddEntriesFrom(input, _repeated_sections_codec);
+                break;
+              }
+              case 50: {
+                if (productListInfo_ == null) {
+                  ProductListInfo = new global::Proto.Message.Types.ListMessage.Types.ProductListInfo();
+                }
+                input.ReadMessage(ProductListInfo);
+                break;
+              }
+              case 58: {
+                FooterText = input.ReadString();
+                break;
+              }
+              case 66: {
+                if (contextInfo_ == null) {
+                  ContextInfo = new global::Proto.ContextInfo();
+                }
+                input.ReadMessage(ContextInfo);
+                break;
+              }
+            }
+          }
         }
 
       }

@@ -395,7 +395,7 @@ public sealed partial class Message : pb::IMessage<Message>
       public const int SurfaceFieldNumber = 5;
 
       private global::Proto.Message.Types.OrderMessage.Types.OrderSurface surface_;
-      public const int MessageFieldNumber = 4;
+      public const int MessageFieldNumber = 6;
 
       private string message_;
       public const int OrderTitleFieldNumber = 7;

@@ -785,6 +785,62 @@ namespace Proto {
           // Unknown fields from both messages are combined.
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Runtime.CompilerServices.CompilerGenerated]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public void MergeFrom(pb::CodedInputStream input) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+          if ((tag & 7) == 4) {
+            // Abort on any end group tag.
+            return;
+          }
+          switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                break;
+              case 10: {
+                ChatJid = input.ReadString();
+                break;
+              }
+              case 18: {
+                OldestMsgId = input.ReadString();
+                break;
+              }
+              case 24: {
+                OldestMsgFromMe = input.ReadBool();
+                break;
+              }
+              case 32: {
+                OnDemandMsgCount = input.ReadInt32();
+                break;
+              }
+              case 40: {
+                OldestMsgTimestampMs = input.ReadInt64();
+                break;
+              }
+              case 50: {
+                AccountLid = input.ReadString();
+                break;
+              }
+            }
+          }
+        }
+
+        private static readonly pb::MessageParser<HistorySyncOnDemandRequest> _parser = new pb::MessageParser<HistorySyncOnDemandRequest>(() => new HistorySyncOnDemandRequest());
+
+        private static readonly string ChatJidDefaultValue = "";
+
+        private static readonly string OldestMsgIdDefaultValue = "";
+
+        private static readonly bool OldestMsgFromMeDefaultValue = false;
+
+        private static readonly int OnDemandMsgCountDefaultValue = 0;
+
+        private static readonly long OldestMsgTimestampMsDefaultValue = 0L;
+
+        private static readonly string AccountLidDefaultValue = "";
       }
 
     }

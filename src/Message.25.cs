@@ -19,6 +19,34 @@ public sealed partial class Message : pb::IMessage<Message>, pb::IDeepCloneable<
       /// <summary>Container for nested types declared in the PeerDataOperationRequestMessage message type.</summary>
       public static partial class Types {
         public sealed partial class SyncDCollectionFatalRecoveryRequest : pb::IMessage<SyncDCollectionFatalRecoveryRequest>, pb::IDeepCloneable<SyncDCollectionFatalRecoveryRequest> {
+          private pb::UnknownFieldSet _unknownFields;
+          private int _hasBits0;
+          [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+          [global::System.Runtime.CompilerServices.CompilerGenerated]
+          [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+          public static pb::MessageParser<SyncDCollectionFatalRecoveryRequest> Parser { get { return _parser; } }
+
+          [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+          [global::System.Runtime.CompilerServices.CompilerGenerated]
+          [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+          public static pbr::MessageDescriptor Descriptor {
+            // The file descriptor is not part of this code.
+            get { return null; }
+          }
+
+          [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+          [global::System.Runtime.CompilerServices.CompilerGenerated]
+          [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+          pbr::MessageDescriptor pb::IMessage.Descriptor {
+            get { return Descriptor; }
+          }
+
+          [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+          [global::System.Runtime.CompilerServices.CompilerGenerated]
+          [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+          public SyncDCollectionFatalRecoveryRequest() {
+          }
+
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
           [global::System.Runtime.CompilerServices.CompilerGenerated]
           [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -41,8 +69,11 @@ public sealed partial class Message : pb::IMessage<Message>, pb::IDeepCloneable<
             return new SyncDCollectionFatalRecoveryRequest(this);
           }
 
+          /// <summary>Field number for the "collection_name" field.</summary>
+          public const int CollectionNameFieldNumber = 1;
           private readonly static string CollectionNameDefaultValue = "";
 
+          private string collectionName_;
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
           [global::System.Runtime.CompilerServices.CompilerGenerated]
           [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -73,8 +104,11 @@ public sealed partial class Message : pb::IMessage<Message>, pb::IDeepCloneable<
             collectionName_ = null;
           }
 
+          /// <summary>Field number for the "timestamp" field.</summary>
+          public const int TimestampFieldNumber = 2;
           private readonly static long TimestampDefaultValue = 0L;
 
+          private long timestamp_;
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
           [global::System.Runtime.CompilerServices.CompilerGenerated]
           [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

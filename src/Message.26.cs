@@ -391,8 +391,9 @@ namespace Proto {
 
             private static readonly pb::MessageParser<PeerDataOperationResult> _parser = new pb::MessageParser<PeerDataOperationResult>(() => new PeerDataOperationResult());
             /// <summary>
-            /// This is returned while MediaUploadResult is unset. It is not zero, so reading an
-            /// unset field and reading a field explicitly set to zero give different results.
+            /// This is returned while MediaUploadResult is unset. GeneralError is the enum's zero
+            /// value, so an unset field reads the same as one explicitly set to zero; only
+            /// HasMediaUploadResult tells them apart.
             /// </summary>
             private static readonly global::Proto.MediaRetryNotification.Types.ResultType MediaUploadResultDefaultValue = global::Proto.MediaRetryNotification.Types.ResultType.GeneralError;
 
@@ -556,6 +557,225 @@ namespace Proto {
                   if (ForceRefresh != other.ForceRefresh) return false;
                   return Equals(_unknownFields, other._unknownFields);
                 }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+                public override int GetHashCode() {
+                  int hash = 1;
+                  if (HasNonce) hash ^= Nonce.GetHashCode();
+                  if (HasWaFbid) hash ^= WaFbid.GetHashCode();
+                  if (HasForceRefresh) hash ^= ForceRefresh.GetHashCode();
+                  if (_unknownFields != null) {
+                    hash ^= _unknownFields.GetHashCode();
+                  }
+                  return hash;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+                public void WriteTo(pb::CodedOutputStream output) {
+                  if (HasNonce) {
+                    output.WriteRawTag(10);
+                    output.WriteString(Nonce);
+                  }
+                  if (HasWaFbid) {
+                    output.WriteRawTag(18);
+                    output.WriteString(WaFbid);
+                  }
+                  if (HasForceRefresh) {
+                    output.WriteRawTag(24);
+                    output.WriteBool(ForceRefresh);
+                  }
+                  if (_unknownFields != null) {
+                    _unknownFields.WriteTo(output);
+                  }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+                public int CalculateSize() {
+                  int size = 0;
+                  if (HasNonce) {
+                    size += 1 + pb::CodedOutputStream.ComputeStringSize(Nonce);
+                  }
+                  if (HasWaFbid) {
+                    size += 1 + pb::CodedOutputStream.ComputeStringSize(WaFbid);
+                  }
+                  if (HasForceRefresh) {
+                    size += 1 + 1;
+                  }
+                  if (_unknownFields != null) {
+                    size += _unknownFields.CalculateSize();
+                  }
+                  return size;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+                public void MergeFrom(CompanionCanonicalUserNonceFetchResponse other) {
+                  if (other == null) {
+                    return;
+                  }
+                  if (other.HasNonce) {
+                    Nonce = other.Nonce;
+                  }
+                  if (other.HasWaFbid) {
+                    WaFbid = other.WaFbid;
+                  }
+                  if (other.HasForceRefresh) {
+                    ForceRefresh = other.ForceRefresh;
+                  }
+                  _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+                public void MergeFrom(pb::CodedInputStream input) {
+                  uint tag;
+                  while ((tag = input.ReadTag()) != 0) {
+                  if ((tag & 7) == 4) {
+                    // Abort on any end group tag.
+                    return;
+                  }
+                  switch(tag) {
+                      default:
+                        _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                        break;
+                      case 10: {
+                        Nonce = input.ReadString();
+                        break;
+                      }
+                      case 18: {
+                        WaFbid = input.ReadString();
+                        break;
+                      }
+                      case 24: {
+                        ForceRefresh = input.ReadBool();
+                        break;
+                      }
+                    }
+                  }
+                }
+
+                private static readonly pb::MessageParser<CompanionCanonicalUserNonceFetchResponse> _parser = new pb::MessageParser<CompanionCanonicalUserNonceFetchResponse>(() => new CompanionCanonicalUserNonceFetchResponse());
+                private readonly static string NonceDefaultValue = "";
+
+                private readonly static string WaFbidDefaultValue = "";
+
+                private readonly static bool ForceRefreshDefaultValue = false;
+              }
+
+              [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+              public sealed partial class WaffleNonceFetchResponse : pb::IMessage<WaffleNonceFetchResponse>
+              {
+                private static readonly pb::MessageParser<WaffleNonceFetchResponse> _parser = new pb::MessageParser<WaffleNonceFetchResponse>(() => new WaffleNonceFetchResponse());
+                private pb::UnknownFieldSet _unknownFields;
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+                public static pb::MessageParser<WaffleNonceFetchResponse> Parser { get { return _parser; } }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+                public static pbr::MessageDescriptor Descriptor {
+                  // The file descriptor is not part of this code.
+                  get { return null; }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+                pbr::MessageDescriptor pb::IMessage.Descriptor {
+                  get { return Descriptor; }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+                public WaffleNonceFetchResponse() {
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+                public WaffleNonceFetchResponse(WaffleNonceFetchResponse other) : this() {
+                  _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+                public WaffleNonceFetchResponse Clone() {
+                  return new WaffleNonceFetchResponse(this);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+                public override bool Equals(object other) {
+                  return Equals(other as WaffleNonceFetchResponse);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+                public bool Equals(WaffleNonceFetchResponse other) {
+                  if (ReferenceEquals(other, null)) {
+                    return false;
+                  }
+                  if (ReferenceEquals(other, this)) {
+                    return true;
+                  }
+                  return Equals(_unknownFields, other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+                public override int GetHashCode() {
+                  int hash = 1;
+                  if (_unknownFields != null) {
+                    hash ^= _unknownFields.GetHashCode();
+                  }
+                  return hash;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+                public void WriteTo(pb::CodedOutputStream output) {
+                  if (_unknownFields != null) {
+                    _unknownFields.WriteTo(output);
+                  }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+                public int CalculateSize() {
+                  int size = 0;
+                  if (_unknownFields != null) {
+                    size += _unknownFields.CalculateSize();
+                  }
+                  return size;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+                public void MergeFrom(WaffleNonceFetchResponse other) {
+                  if (other == null) {
+                    return;
+                  }
+                  _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+                public void MergeFrom(pb::CodedInputStream input) {
+                  uint tag;
+                  while ((tag = input.ReadTag()) != 0) {
+                  if ((tag & 7) == 4) {
+                    // Abort on any end group tag.
+                    return;
+                  }
+                  switch(tag) {
+                      default:
+                        _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                        break;
+                    }
+                  }
+                }
+
               }
             }
           }

@@ -17,6 +17,10 @@ namespace Proto {
           {
             #region Nested types
             public static partial class Types {
+              public enum HistorySyncChunkRetryResponseCode {
+                [pbr::OriginalName("UNKNOWN_0")] Unknown0 = 0,
+              }
+
               public sealed partial class HistorySyncChunkRetryResponse : pb::IMessage<HistorySyncChunkRetryResponse>
               {
                 /// <summary>
@@ -24,6 +28,34 @@ namespace Proto {
                 /// messages never share state.
                 /// </summary>
                 private static readonly pb::MessageParser<HistorySyncChunkRetryResponse> _parser = new pb::MessageParser<HistorySyncChunkRetryResponse>(() => new HistorySyncChunkRetryResponse());
+
+                private pb::UnknownFieldSet _unknownFields;
+                private int _hasBits0;
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public static pb::MessageParser<HistorySyncChunkRetryResponse> Parser { get { return _parser; } }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public static pbr::MessageDescriptor Descriptor {
+                  // The file descriptor is not part of this code.
+                  get { return null; }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                pbr::MessageDescriptor pb::IMessage.Descriptor {
+                  get { return Descriptor; }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public HistorySyncChunkRetryResponse() {
+                }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.Runtime.CompilerServices.CompilerGenerated]
@@ -52,8 +84,11 @@ namespace Proto {
                   return new HistorySyncChunkRetryResponse(this);
                 }
 
+                /// <summary>Field number for the "sync_type" field.</summary>
+                public const int SyncTypeFieldNumber = 1;
                 private readonly static global::Proto.Message.Types.HistorySyncType SyncTypeDefaultValue = global::Proto.Message.Types.HistorySyncType.InitialBootstrap;
 
+                private global::Proto.Message.Types.HistorySyncType syncType_;
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.Runtime.CompilerServices.CompilerGenerated]
                 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -85,8 +120,11 @@ namespace Proto {
                   _hasBits0 &= ~1;
                 }
 
+                /// <summary>Field number for the "chunk_order" field.</summary>
+                public const int ChunkOrderFieldNumber = 2;
                 private readonly static uint ChunkOrderDefaultValue = 0;
 
+                private uint chunkOrder_;
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.Runtime.CompilerServices.CompilerGenerated]
                 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -116,8 +154,11 @@ namespace Proto {
                   _hasBits0 &= ~2;
                 }
 
+                /// <summary>Field number for the "request_id" field.</summary>
+                public const int RequestIdFieldNumber = 3;
                 private readonly static string RequestIdDefaultValue = "";
 
+                private string requestId_;
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.Runtime.CompilerServices.CompilerGenerated]
                 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -146,8 +187,11 @@ namespace Proto {
                   requestId_ = null;
                 }
 
+                /// <summary>Field number for the "response_code" field.</summary>
+                public const int ResponseCodeFieldNumber = 4;
                 private readonly static global::Proto.Message.Types.PeerDataOperationRequestResponseMessage.Types.PeerDataOperationResult.Types.HistorySyncChunkRetryResponseCode ResponseCodeDefaultValue = global::Proto.Message.Types.PeerDataOperationRequestResponseMessage.Types.PeerDataOperationResult.Types.HistorySyncChunkRetryResponseCode.Unknown0;
 
+                private global::Proto.Message.Types.PeerDataOperationRequestResponseMessage.Types.PeerDataOperationResult.Types.HistorySyncChunkRetryResponseCode responseCode_;
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.Runtime.CompilerServices.CompilerGenerated]
                 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -174,8 +218,11 @@ namespace Proto {
                   _hasBits0 &= ~4;
                 }
 
+                /// <summary>Field number for the "can_recover" field.</summary>
+                public const int CanRecoverFieldNumber = 5;
                 private readonly static bool CanRecoverDefaultValue = false;
 
+                private bool canRecover_;
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.Runtime.CompilerServices.CompilerGenerated]
                 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -582,6 +582,272 @@ public sealed partial class Message : pb::IMessage<Message> {
                 return new SyncDSnapshotFatalRecoveryResponse(this);
               }
 
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public pb::ByteString CollectionSnapshot {
+                get { return collectionSnapshot_ ?? CollectionSnapshotDefaultValue; }
+                set {
+                  collectionSnapshot_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+                }
+              }
+              /// <summary>Gets whether the "collection_snapshot" field is set</summary>
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public bool HasCollectionSnapshot {
+                get { return collectionSnapshot_ != null; }
+              }
+              /// <summary>Clears the value of the "collection_snapshot" field</summary>
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public void ClearCollectionSnapshot() {
+                collectionSnapshot_ = null;
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public bool IsCompressed {
+                get { if ((_hasBits0 & 1) != 0) { return isCompressed_; } else { return IsCompressedDefaultValue; } }
+                set {
+                  _hasBits0 |= 1;
+                  isCompressed_ = value;
+                }
+              }
+              /// <summary>Gets whether the "is_compressed" field is set</summary>
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public bool HasIsCompressed {
+                get { return (_hasBits0 & 1) != 0; }
+              }
+              /// <summary>Clears the value of the "is_compressed" field</summary>
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public void ClearIsCompressed() {
+                _hasBits0 &= ~1;
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public override bool Equals(object other) {
+                return Equals(other as SyncDSnapshotFatalRecoveryResponse);
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public bool Equals(SyncDSnapshotFatalRecoveryResponse other) {
+                if (ReferenceEquals(other, null)) {
+                  return false;
+                }
+                if (ReferenceEquals(other, this)) {
+                  return true;
+                }
+                if (CollectionSnapshot != other.CollectionSnapshot) return false;
+                if (IsCompressed != other.IsCompressed) return false;
+                return Equals(_unknownFields, other._unknownFields);
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public override int GetHashCode() {
+                int hash = 1;
+                if (HasCollectionSnapshot) hash ^= CollectionSnapshot.GetHashCode();
+                if (HasIsCompressed) hash ^= IsCompressed.GetHashCode();
+                if (_unknownFields != null) {
+                  hash ^= _unknownFields.GetHashCode();
+                }
+                return hash;
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public void WriteTo(pb::CodedOutputStream output) {
+                if (HasCollectionSnapshot) {
+                  output.WriteRawTag(10);
+                  output.WriteBytes(CollectionSnapshot);
+                }
+                if (HasIsCompressed) {
+                  output.WriteRawTag(16);
+                  output.WriteBool(IsCompressed);
+                }
+                if (_unknownFields != null) {
+                  _unknownFields.WriteTo(output);
+                }
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public int CalculateSize() {
+                int size = 0;
+                if (HasCollectionSnapshot) {
+                  size += 1 + pb::CodedOutputStream.ComputeBytesSize(CollectionSnapshot);
+                }
+                if (HasIsCompressed) {
+                  size += 1 + 1;
+                }
+                if (_unknownFields != null) {
+                  size += _unknownFields.CalculateSize();
+                }
+                return size;
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public void MergeFrom(SyncDSnapshotFatalRecoveryResponse other) {
+                if (other == null) {
+                  return;
+                }
+                if (other.HasCollectionSnapshot) {
+                  CollectionSnapshot = other.CollectionSnapshot;
+                }
+                if (other.HasIsCompressed) {
+                  IsCompressed = other.IsCompressed;
+                }
+                _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public void MergeFrom(pb::CodedInputStream input) {
+                uint tag;
+                while ((tag = input.ReadTag()) != 0) {
+                if ((tag & 7) == 4) {
+                  // Abort on any end group tag.
+                  return;
+                }
+                switch(tag) {
+                    default:
+                      _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                      break;
+                    case 10: {
+                      CollectionSnapshot = input.ReadBytes();
+                      break;
+                    }
+                    case 16: {
+                      IsCompressed = input.ReadBool();
+                      break;
+                    }
+                  }
+                }
+              }
+
+              private static readonly pb::MessageParser<SyncDSnapshotFatalRecoveryResponse> _parser = new pb::MessageParser<SyncDSnapshotFatalRecoveryResponse>(() => new SyncDSnapshotFatalRecoveryResponse());
+
+              private static readonly pb::ByteString CollectionSnapshotDefaultValue = pb::ByteString.Empty;
+
+              private static readonly bool IsCompressedDefaultValue = false;
+
+            }
+
+            [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+            public sealed partial class CompanionMetaNonceFetchResponse : pb::IMessage<CompanionMetaNonceFetchResponse>
+            {
+              private static readonly pb::MessageParser<CompanionMetaNonceFetchResponse> _parser = new pb::MessageParser<CompanionMetaNonceFetchResponse>(() => new CompanionMetaNonceFetchResponse());
+              private pb::UnknownFieldSet _unknownFields;
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public static pb::MessageParser<CompanionMetaNonceFetchResponse> Parser { get { return _parser; } }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public static pbr::MessageDescriptor Descriptor {
+                // The file descriptor is not part of this code.
+                get { return null; }
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              pbr::MessageDescriptor pb::IMessage.Descriptor {
+                get { return Descriptor; }
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public CompanionMetaNonceFetchResponse() {
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public CompanionMetaNonceFetchResponse(CompanionMetaNonceFetchResponse other) : this() {
+                _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public CompanionMetaNonceFetchResponse Clone() {
+                return new CompanionMetaNonceFetchResponse(this);
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public override bool Equals(object other) {
+                return Equals(other as CompanionMetaNonceFetchResponse);
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public bool Equals(CompanionMetaNonceFetchResponse other) {
+                if (ReferenceEquals(other, null)) {
+                  return false;
+                }
+                if (ReferenceEquals(other, this)) {
+                  return true;
+                }
+                return Equals(_unknownFields, other._unknownFields);
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public override int GetHashCode() {
+                int hash = 1;
+                if (_unknownFields != null) {
+                  hash ^= _unknownFields.GetHashCode();
+                }
+                return hash;
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public void WriteTo(pb::CodedOutputStream output) {
+                if (_unknownFields != null) {
+                  _unknownFields.WriteTo(output);
+                }
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public int CalculateSize() {
+                int size = 0;
+                if (_unknownFields != null) {
+                  size += _unknownFields.CalculateSize();
+                }
+                return size;
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public void MergeFrom(CompanionMetaNonceFetchResponse other) {
+                if (other == null) {
+                  return;
+                }
+                _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+              }
+
+              [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+              [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+              public void MergeFrom(pb::CodedInputStream input) {
+                uint tag;
+                while ((tag = input.ReadTag()) != 0) {
+                if ((tag & 7) == 4) {
+                  // Abort on any end group tag.
+                  return;
+                }
+                switch(tag) {
+                    default:
+                      _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                      break;
+                  }
+                }
+              }
+
             }
 
           }

@@ -17,11 +17,169 @@ public sealed partial class Message : pb::IMessage<Message>
         , pb::IMessage
         , global::System.IEquatable<ProductMessage>
         , pb::IDeepCloneable<ProductMessage> {
+      private static readonly pb::MessageParser<ProductMessage> _parser = new pb::MessageParser<ProductMessage>(() => new ProductMessage());
+      private pb::UnknownFieldSet _unknownFields;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public static pb::MessageParser<ProductMessage> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        // The file descriptor is not part of this code.
+        get { return null; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public ProductMessage() {
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public ProductMessage(ProductMessage other) : this() {
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public ProductMessage Clone() {
+        return new ProductMessage(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as ProductMessage);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public bool Equals(ProductMessage other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public void MergeFrom(ProductMessage other) {
+        if (other == null) {
+          return;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+              break;
+          }
+        }
+      }
+
       public static partial class Types {
         public sealed partial class ProductSnapshot : pb::IMessage<ProductSnapshot>
             , pb::IMessage
             , global::System.IEquatable<ProductSnapshot>
             , pb::IDeepCloneable<ProductSnapshot> {
+          private pb::UnknownFieldSet _unknownFields;
+          private int _hasBits0;
+
+          /// <summary>Field number for the "productImage" field.</summary>
+          public const int ProductImageFieldNumber = 1;
+          private global::Proto.Message.Types.ImageMessage productImage_;
+
+          /// <summary>Field number for the "productId" field.</summary>
+          public const int ProductIdFieldNumber = 2;
+          private string productId_;
+
+          /// <summary>Field number for the "title" field.</summary>
+          public const int TitleFieldNumber = 3;
+          private string title_;
+
+          /// <summary>Field number for the "description" field.</summary>
+          public const int DescriptionFieldNumber = 4;
+          private string description_;
+
+          /// <summary>Field number for the "currencyCode" field.</summary>
+          public const int CurrencyCodeFieldNumber = 5;
+          private string currencyCode_;
+
+          /// <summary>Field number for the "priceAmount1000" field.</summary>
+          public const int PriceAmount1000FieldNumber = 6;
+          private long priceAmount1000_;
+
+          /// <summary>Field number for the "retailerId" field.</summary>
+          public const int RetailerIdFieldNumber = 7;
+          private string retailerId_;
+
+          /// <summary>Field number for the "url" field.</summary>
+          public const int UrlFieldNumber = 8;
+          private string url_;
+
+          /// <summary>Field number for the "productImageCount" field.</summary>
+          public const int ProductImageCountFieldNumber = 9;
+          private uint productImageCount_;
+
+          /// <summary>Field number for the "firstImageId" field.</summary>
+          public const int FirstImageIdFieldNumber = 11;
+          private string firstImageId_;
+
+          /// <summary>Field number for the "salePriceAmount1000" field.</summary>
+          public const int SalePriceAmount1000FieldNumber = 12;
+          private long salePriceAmount1000_;
+
+          /// <summary>Field number for the "signedUrl" field.</summary>
+          public const int SignedUrlFieldNumber = 13;
+          private string signedUrl_;
 
           /// <summary>
           /// This is a shared, stateless parser that creates a new ProductSnapshot for every parse.

@@ -702,15 +702,18 @@ public sealed partial class Message : pb::IMessage<Message>
     [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
     public sealed partial class AlbumMessage : pb::IMessage<AlbumMessage>
     {
+      private static readonly pb::MessageParser<AlbumMessage> _parser = new pb::MessageParser<AlbumMessage>(() => new AlbumMessage());
       private pb::UnknownFieldSet _unknownFields;
       private int _hasBits0;
 
       /// <summary>Field number for the "expectedImageCount" field.</summary>
       public const int ExpectedImageCountFieldNumber = 2;
+      private readonly static uint ExpectedImageCountDefaultValue = 0;
       private uint expectedImageCount_;
 
       /// <summary>Field number for the "expectedVideoCount" field.</summary>
       public const int ExpectedVideoCountFieldNumber = 3;
+      private readonly static uint ExpectedVideoCountDefaultValue = 0;
       private uint expectedVideoCount_;
 
       /// <summary>Field number for the "contextInfo" field.</summary>
@@ -796,6 +799,141 @@ public sealed partial class Message : pb::IMessage<Message>
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       public void ClearExpectedVideoCount() {
         _hasBits0 &= ~2;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public global::Proto.ContextInfo ContextInfo {
+        get { return contextInfo_; }
+        set {
+          contextInfo_ = value;
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as AlbumMessage);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(AlbumMessage other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        if (ExpectedImageCount != other.ExpectedImageCount) return false;
+        if (ExpectedVideoCount != other.ExpectedVideoCount) return false;
+        if (!object.Equals(ContextInfo, other.ContextInfo)) return false;
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (HasExpectedImageCount) hash ^= ExpectedImageCount.GetHashCode();
+        if (HasExpectedVideoCount) hash ^= ExpectedVideoCount.GetHashCode();
+        if (contextInfo_ != null) hash ^= ContextInfo.GetHashCode();
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+        if (HasExpectedImageCount) {
+          output.WriteRawTag(16);
+          output.WriteUInt32(ExpectedImageCount);
+        }
+        if (HasExpectedVideoCount) {
+          output.WriteRawTag(24);
+          output.WriteUInt32(ExpectedVideoCount);
+        }
+        if (contextInfo_ != null) {
+          output.WriteRawTag(138, 1);
+          output.WriteMessage(ContextInfo);
+        }
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (HasExpectedImageCount) {
+          size += 1 + pb::CodedOutputStream.ComputeUInt32Size(ExpectedImageCount);
+        }
+        if (HasExpectedVideoCount) {
+          size += 1 + pb::CodedOutputStream.ComputeUInt32Size(ExpectedVideoCount);
+        }
+        if (contextInfo_ != null) {
+          size += 2 + pb::CodedOutputStream.ComputeMessageSize(ContextInfo);
+        }
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(AlbumMessage other) {
+        if (other == null) {
+          return;
+        }
+        if (other.HasExpectedImageCount) {
+          ExpectedImageCount = other.ExpectedImageCount;
+        }
+        if (other.HasExpectedVideoCount) {
+          ExpectedVideoCount = other.ExpectedVideoCount;
+        }
+        if (other.contextInfo_ != null) {
+          if (contextInfo_ == null) {
+            ContextInfo = new global::Proto.ContextInfo();
+          }
+          ContextInfo.MergeFrom(other.ContextInfo);
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+          if ((tag & 7) == 4) {
+            // Abort on any end group tag.
+            return;
+          }
+          switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+              break;
+            case 16: {
+              ExpectedImageCount = input.ReadUInt32();
+              break;
+            }
+            case 24: {
+              ExpectedVideoCount = input.ReadUInt32();
+              break;
+            }
+            case 138: {
+              if (contextInfo_ == null) {
+                ContextInfo = new global::Proto.ContextInfo();
+              }
+              input.ReadMessage(ContextInfo);
+              break;
+            }
+          }
+        }
       }
     }
   }

@@ -18,6 +18,178 @@ public sealed partial class Message : pb::IMessage<Message>, pb::IDeepCloneable<
 
       private static readonly long TimestampDefaultValue = 0L;
 
+      private pb::UnknownFieldSet _unknownFields;
+      private int _hasBits0;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public static pb::MessageParser<AppStateSyncKeyData> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        // The file descriptor is not part of this code.
+        get { return null; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public AppStateSyncKeyData() {
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public AppStateSyncKeyData(AppStateSyncKeyData other) : this() {
+        _hasBits0 = other._hasBits0;
+        keyData_ = other.keyData_;
+        fingerprint_ = other.fingerprint_ != null ? other.fingerprint_.Clone() : null;
+        timestamp_ = other.timestamp_;
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public AppStateSyncKeyData Clone() {
+        return new AppStateSyncKeyData(this);
+      }
+
+      /// <summary>Field number for the "keyData" field.</summary>
+      public const int KeyDataFieldNumber = 1;
+      private pb::ByteString keyData_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public pb::ByteString KeyData {
+        get { return keyData_ ?? KeyDataDefaultValue; }
+        set {
+          keyData_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        }
+      }
+      /// <summary>Gets whether the "keyData" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public bool HasKeyData {
+        get { return keyData_ != null; }
+      }
+      /// <summary>Clears the value of the "keyData" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public void ClearKeyData() {
+        keyData_ = null;
+      }
+
+      /// <summary>Field number for the "fingerprint" field.</summary>
+      public const int FingerprintFieldNumber = 2;
+      private global::Proto.Message.Types.AppStateSyncKeyFingerprint fingerprint_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public global::Proto.Message.Types.AppStateSyncKeyFingerprint Fingerprint {
+        get { return fingerprint_; }
+        set {
+          fingerprint_ = value;
+        }
+      }
+
+      /// <summary>Field number for the "timestamp" field.</summary>
+      public const int TimestampFieldNumber = 3;
+      private long timestamp_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public long Timestamp {
+        get { if ((_hasBits0 & 1) != 0) { return timestamp_; } else { return TimestampDefaultValue; } }
+        set {
+          _hasBits0 |= 1;
+          timestamp_ = value;
+        }
+      }
+      /// <summary>Gets whether the "timestamp" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public bool HasTimestamp {
+        get { return (_hasBits0 & 1) != 0; }
+      }
+      /// <summary>Clears the value of the "timestamp" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public void ClearTimestamp() {
+        _hasBits0 &= ~1;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as AppStateSyncKeyData);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public bool Equals(AppStateSyncKeyData other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        if (KeyData != other.KeyData) return false;
+        if (!object.Equals(Fingerprint, other.Fingerprint)) return false;
+        if (Timestamp != other.Timestamp) return false;
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (HasKeyData) hash ^= KeyData.GetHashCode();
+        if (fingerprint_ != null) hash ^= Fingerprint.GetHashCode();
+        if (HasTimestamp) hash ^= Timestamp.GetHashCode();
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+        if (HasKeyData) {
+          output.WriteRawTag(10);
+          output.WriteBytes(KeyData);
+        }
+        if (fingerprint_ != null) {
+          output.WriteRawTag(18);
+          output.WriteMessage(Fingerprint);
+        }
+        if (HasTimestamp) {
+          output.WriteRawTag(24);
+          output.WriteInt64(Timestamp);
+        }
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      }
+
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]

@@ -632,6 +632,7 @@ public sealed partial class Message : pb::IMessage<Message> {
       /// presence, so a bit is used instead.
       /// </summary>
       private int _hasBits0;
+      private static readonly pb::MessageParser<ButtonsResponseMessage> _parser = new pb::MessageParser<ButtonsResponseMessage>(() => new ButtonsResponseMessage());
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
@@ -698,6 +699,8 @@ public sealed partial class Message : pb::IMessage<Message> {
 
       /// <summary>Field number for the "selectedButtonId" field.</summary>
       public const int SelectedButtonIdFieldNumber = 1;
+      private readonly static string SelectedButtonIdDefaultValue = "";
+
       private string selectedButtonId_;
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -744,6 +747,11 @@ public sealed partial class Message : pb::IMessage<Message> {
 
       /// <summary>Field number for the "type" field.</summary>
       public const int TypeFieldNumber = 4;
+      /// <summary>
+      /// No line names a value of Type, so an unset Type reads as 0.
+      /// </summary>
+      private readonly static global::Proto.Message.Types.ButtonsResponseMessage.Types.Type TypeDefaultValue = 0;
+
       private global::Proto.Message.Types.ButtonsResponseMessage.Types.Type type_;
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -834,6 +842,168 @@ public sealed partial class Message : pb::IMessage<Message> {
         // Any object that is not a ButtonsResponseMessage, including null, compares unequal.
         return Equals(other as ButtonsResponseMessage);
       }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(ButtonsResponseMessage other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        if (SelectedButtonId != other.SelectedButtonId) return false;
+        if (SelectedDisplayText != other.SelectedDisplayText) return false;
+        if (!object.Equals(ContextInfo, other.ContextInfo)) return false;
+        if (Type != other.Type) return false;
+        if (ResponseCase != other.ResponseCase) return false;
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (HasSelectedButtonId) hash ^= SelectedButtonId.GetHashCode();
+        if (HasSelectedDisplayText) hash ^= SelectedDisplayText.GetHashCode();
+        if (contextInfo_ != null) hash ^= ContextInfo.GetHashCode();
+        if (HasType) hash ^= Type.GetHashCode();
+        hash ^= (int) responseCase_;
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+        if (HasSelectedButtonId) {
+          output.WriteRawTag(10);
+          output.WriteString(SelectedButtonId);
+        }
+        if (HasSelectedDisplayText) {
+          output.WriteRawTag(18);
+          output.WriteString(SelectedDisplayText);
+        }
+        if (contextInfo_ != null) {
+          output.WriteRawTag(26);
+          output.WriteMessage(ContextInfo);
+        }
+        if (HasType) {
+          output.WriteRawTag(32);
+          output.WriteEnum((int) Type);
+        }
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (HasSelectedButtonId) {
+          size += 1 + pb::CodedOutputStream.ComputeStringSize(SelectedButtonId);
+        }
+        if (HasSelectedDisplayText) {
+          size += 1 + pb::CodedOutputStream.ComputeStringSize(SelectedDisplayText);
+        }
+        if (contextInfo_ != null) {
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(ContextInfo);
+        }
+        if (HasType) {
+          size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
+        }
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(ButtonsResponseMessage other) {
+        if (other == null) {
+          return;
+        }
+        if (other.HasSelectedButtonId) {
+          SelectedButtonId = other.SelectedButtonId;
+        }
+        if (other.contextInfo_ != null) {
+          if (contextInfo_ == null) {
+            ContextInfo = new global::Proto.ContextInfo();
+          }
+          ContextInfo.MergeFrom(other.ContextInfo);
+        }
+        if (other.HasType) {
+          Type = other.Type;
+        }
+        switch (other.ResponseCase) {
+          case ResponseOneofCase.SelectedDisplayText:
+            SelectedDisplayText = other.SelectedDisplayText;
+            break;
+        }
+
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+          if ((tag & 7) == 4) {
+            // Abort on any end group tag.
+            return;
+          }
+          switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+              break;
+            case 10: {
+              SelectedButtonId = input.ReadString();
+              break;
+            }
+            case 18: {
+              SelectedDisplayText = input.ReadString();
+              break;
+            }
+            case 26: {
+              if (contextInfo_ == null) {
+                ContextInfo = new global::Proto.ContextInfo();
+              }
+              input.ReadMessage(ContextInfo);
+              break;
+            }
+            case 32: {
+              Type = (global::Proto.Message.Types.ButtonsResponseMessage.Types.Type) input.ReadEnum();
+              break;
+            }
+          }
+        }
+      }
+
+      /// <summary>Enum of possible cases for the "response" oneof.</summary>
+      public enum ResponseOneofCase {
+        None = 0,
+        SelectedDisplayText = 2,
+      }
+
+      #region Nested types
+      /// <summary>Container for nested types declared in the ButtonsResponseMessage message type.</summary>
+      public static partial class Types {
+        public enum Type {
+        }
+
+      }
+      #endregion
     }
     #endregion
 

@@ -727,6 +727,10 @@ namespace Proto {
 
       }
 
+      public enum MediaKeyDomain {
+        [pbr::OriginalName("UNSET")] Unset = 0,
+      }
+
     }
 
   }

@@ -348,8 +348,8 @@ namespace Proto {
     /// <summary>Field number for the "weblinkRenderConfig" field.</summary>
     public const int WeblinkRenderConfigFieldNumber = 16;
     /// <summary>
-    /// An unset field reads as Webview rather than the enum's zero member, so a default must not be
-    /// assumed to be the zero value.
+    /// An unset field reads as Webview, the enum's zero member: a proto2 enum field defaults to
+    /// its first value, so an unset field and one set to zero read the same.
     /// </summary>
     private static readonly global::Proto.WebLinkRenderConfig WeblinkRenderConfigDefaultValue = global::Proto.WebLinkRenderConfig.Webview;
 

@@ -841,6 +841,123 @@ namespace Proto {
           // The backing enum value stays as it was, and only its presence bit is cleared.
           _hasBits0 &= ~32;
         }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public override bool Equals(object other) {
+          return Equals(other as StickerPackMessage);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public bool Equals(StickerPackMessage other) {
+          if (ReferenceEquals(other, null)) {
+            return false;
+          }
+          if (ReferenceEquals(other, this)) {
+            return true;
+          }
+          if (StickerPackId != other.StickerPackId) return false;
+          if (Name != other.Name) return false;
+          if (Publisher != other.Publisher) return false;
+          if(!stickers_.Equals(other.stickers_)) return false;
+          if (FileLength != other.FileLength) return false;
+          if (FileSha256 != other.FileSha256) return false;
+          if (FileEncSha256 != other.FileEncSha256) return false;
+          if (MediaKey != other.MediaKey) return false;
+          if (DirectPath != other.DirectPath) return false;
+          if (Caption != other.Caption) return false;
+          if (!object.Equals(ContextInfo, other.ContextInfo)) return false;
+          if (PackDescription != other.PackDescription) return false;
+          if (MediaKeyTimestamp != other.MediaKeyTimestamp) return false;
+          if (TrayIconFileName != other.TrayIconFileName) return false;
+          if (ThumbnailDirectPath != other.ThumbnailDirectPath) return false;
+          if (ThumbnailSha256 != other.ThumbnailSha256) return false;
+          if (ThumbnailEncSha256 != other.ThumbnailEncSha256) return false;
+          if (ThumbnailHeight != other.ThumbnailHeight) return false;
+          if (ThumbnailWidth != other.ThumbnailWidth) return false;
+          if (ImageDataHash != other.ImageDataHash) return false;
+          if (StickerPackSize != other.StickerPackSize) return false;
+          if (StickerPackOrigin != other.StickerPackOrigin) return false;
+          return Equals(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public override int GetHashCode() {
+          int hash = 1;
+          if (HasStickerPackId) hash ^= StickerPackId.GetHashCode();
+          if (HasName) hash ^= Name.GetHashCode();
+          if (HasPublisher) hash ^= Publisher.GetHashCode();
+          hash ^= stickers_.GetHashCode();
+          if (HasFileLength) hash ^= FileLength.GetHashCode();
+          if (HasFileSha256) hash ^= FileSha256.GetHashCode();
+          if (HasFileEncSha256) hash ^= FileEncSha256.GetHashCode();
+          if (HasMediaKey) hash ^= MediaKey.GetHashCode();
+          if (HasDirectPath) hash ^= DirectPath.GetHashCode();
+          if (HasCaption) hash ^= Caption.GetHashCode();
+          if (contextInfo_ != null) hash ^= ContextInfo.GetHashCode();
+          if (HasPackDescription) hash ^= PackDescription.GetHashCode();
+          if (HasMediaKeyTimestamp) hash ^= MediaKeyTimestamp.GetHashCode();
+          if (HasTrayIconFileName) hash ^= TrayIconFileName.GetHashCode();
+          if (HasThumbnailDirectPath) hash ^= ThumbnailDirectPath.GetHashCode();
+          if (HasThumbnailSha256) hash ^= ThumbnailSha256.GetHashCode();
+          if (HasThumbnailEncSha256) hash ^= ThumbnailEncSha256.GetHashCode();
+          if (HasThumbnailHeight) hash ^= ThumbnailHeight.GetHashCode();
+          if (HasThumbnailWidth) hash ^= ThumbnailWidth.GetHashCode();
+          if (HasImageDataHash) hash ^= ImageDataHash.GetHashCode();
+          if (HasStickerPackSize) hash ^= StickerPackSize.GetHashCode();
+          if (HasStickerPackOrigin) hash ^= StickerPackOrigin.GetHashCode();
+          if (_unknownFields != null) {
+            hash ^= _unknownFields.GetHashCode();
+          }
+          return hash;
+        }
+
+        private static readonly pb::MessageParser<StickerPackMessage> _parser = new pb::MessageParser<StickerPackMessage>(() => new StickerPackMessage());
+
+        private static readonly pb::FieldCodec<global::Proto.Message.Types.StickerPackMessage.Types.Sticker> _repeated_stickers_codec
+            = pb::FieldCodec.ForMessage(34, global::Proto.Message.Types.StickerPackMessage.Types.Sticker.Parser);
+
+        private static readonly string StickerPackIdDefaultValue = "";
+
+        private static readonly string NameDefaultValue = "";
+
+        private static readonly string PublisherDefaultValue = "";
+
+        private static readonly ulong FileLengthDefaultValue = 0UL;
+
+        private static readonly pb::ByteString FileSha256DefaultValue = pb::ByteString.Empty;
+
+        private static readonly pb::ByteString FileEncSha256DefaultValue = pb::ByteString.Empty;
+
+        private static readonly pb::ByteString MediaKeyDefaultValue = pb::ByteString.Empty;
+
+        private static readonly string DirectPathDefaultValue = "";
+
+        private static readonly string CaptionDefaultValue = "";
+
+        private static readonly string PackDescriptionDefaultValue = "";
+
+        private static readonly long MediaKeyTimestampDefaultValue = 0L;
+
+        private static readonly string TrayIconFileNameDefaultValue = "";
+
+        private static readonly string ThumbnailDirectPathDefaultValue = "";
+
+        private static readonly pb::ByteString ThumbnailSha256DefaultValue = pb::ByteString.Empty;
+
+        private static readonly pb::ByteString ThumbnailEncSha256DefaultValue = pb::ByteString.Empty;
+
+        private static readonly uint ThumbnailHeightDefaultValue = 0;
+
+        private static readonly uint ThumbnailWidthDefaultValue = 0;
+
+        private static readonly string ImageDataHashDefaultValue = "";
+
+        private static readonly ulong StickerPackSizeDefaultValue = 0UL;
+
+        private static readonly global::Proto.Message.Types.StickerPackMessage.Types.StickerPackOrigin StickerPackOriginDefaultValue = 0;
       }
 
     }

@@ -12,6 +12,113 @@ public sealed partial class Message {
 
     public static partial class Types {
     public sealed partial class TemplateMessage : pb::IMessage<TemplateMessage> {
+      private static readonly pb::MessageParser<TemplateMessage> _parser = new pb::MessageParser<TemplateMessage>(() => new TemplateMessage());
+      private pb::UnknownFieldSet _unknownFields;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pb::MessageParser<TemplateMessage> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        // The file descriptor is not part of this code.
+        get { return null; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public TemplateMessage() {
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public TemplateMessage(TemplateMessage other) : this() {
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public TemplateMessage Clone() {
+        return new TemplateMessage(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as TemplateMessage);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(TemplateMessage other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(TemplateMessage other) {
+        if (other == null) {
+          return;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+              break;
+          }
+        }
+      }
 
     /// <summary>Holder for nested messages.</summary>
     public static partial class Types {
@@ -306,8 +413,8 @@ public sealed partial class Message {
       /// <summary>
       /// The button codec's tag 66 must match field 8 in WriteTo, CalculateSize and MergeFrom.
       /// </summary>
-      private static readonly pb::FieldCodec<global::Proto.Message.Types.TemplateButton> _repeated_buttons_codec
-          = pb::FieldCodec.ForMessage(66, global::Proto.Message.Types.TemplateButton.Parser);
+      private static readonly pb::FieldCodec<global::Proto.TemplateButton> _repeated_buttons_codec
+          = pb::FieldCodec.ForMessage(66, global::Proto.TemplateButton.Parser);
 
       /// <summary>Enum of possible cases for the "title" oneof.</summary>
       public enum TitleOneofCase {
@@ -653,6 +760,259 @@ public sealed partial class Message {
         if (!object.Equals(LocationMessage, other.LocationMessage)) return false;
         if (TitleCase != other.TitleCase) return false;
         return Equals(_unknownFields, other._unknownFields);
+      }
+
+      private static readonly pb::MessageParser<HydratedFourRowTemplate> _parser = new pb::MessageParser<HydratedFourRowTemplate>(() => new HydratedFourRowTemplate());
+      private readonly static string HydratedContentTextDefaultValue = "";
+
+      private readonly static string HydratedFooterTextDefaultValue = "";
+
+      private static readonly pb::FieldCodec<global::Proto.Message.Types.HydratedTemplateButton> _repeated_hydratedButtons_codec
+          = pb::FieldCodec.ForMessage(66, global::Proto.Message.Types.HydratedTemplateButton.Parser);
+      private readonly static string TemplateIdDefaultValue = "";
+
+      private readonly static bool MaskLinkedDevicesDefaultValue = false;
+
+      /// <summary>Enum of possible cases for the "title" oneof.</summary>
+      public enum TitleOneofCase {
+        None = 0,
+        DocumentMessage = 1,
+        HydratedTitleText = 2,
+        ImageMessage = 3,
+        VideoMessage = 4,
+        LocationMessage = 5,
+      }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (titleCase_ == TitleOneofCase.DocumentMessage) hash ^= DocumentMessage.GetHashCode();
+        if (HasHydratedTitleText) hash ^= HydratedTitleText.GetHashCode();
+        if (titleCase_ == TitleOneofCase.ImageMessage) hash ^= ImageMessage.GetHashCode();
+        if (titleCase_ == TitleOneofCase.VideoMessage) hash ^= VideoMessage.GetHashCode();
+        if (titleCase_ == TitleOneofCase.LocationMessage) hash ^= LocationMessage.GetHashCode();
+        if (HasHydratedContentText) hash ^= HydratedContentText.GetHashCode();
+        if (HasHydratedFooterText) hash ^= HydratedFooterText.GetHashCode();
+        hash ^= hydratedButtons_.GetHashCode();
+        if (HasTemplateId) hash ^= TemplateId.GetHashCode();
+        if (HasMaskLinkedDevices) hash ^= MaskLinkedDevices.GetHashCode();
+        hash ^= (int) titleCase_;
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+        if (titleCase_ == TitleOneofCase.DocumentMessage) {
+          output.WriteRawTag(10);
+          output.WriteMessage(DocumentMessage);
+        }
+        if (HasHydratedTitleText) {
+          output.WriteRawTag(18);
+          output.WriteString(HydratedTitleText);
+        }
+        if (titleCase_ == TitleOneofCase.ImageMessage) {
+          output.WriteRawTag(26);
+          output.WriteMessage(ImageMessage);
+        }
+        if (titleCase_ == TitleOneofCase.VideoMessage) {
+          output.WriteRawTag(34);
+          output.WriteMessage(VideoMessage);
+        }
+        if (titleCase_ == TitleOneofCase.LocationMessage) {
+          output.WriteRawTag(42);
+          output.WriteMessage(LocationMessage);
+        }
+        if (HasHydratedContentText) {
+          output.WriteRawTag(50);
+          output.WriteString(HydratedContentText);
+        }
+        if (HasHydratedFooterText) {
+          output.WriteRawTag(58);
+          output.WriteString(HydratedFooterText);
+        }
+        hydratedButtons_.WriteTo(output, _repeated_hydratedButtons_codec);
+        if (HasTemplateId) {
+          output.WriteRawTag(74);
+          output.WriteString(TemplateId);
+        }
+        if (HasMaskLinkedDevices) {
+          output.WriteRawTag(80);
+          output.WriteBool(MaskLinkedDevices);
+        }
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (titleCase_ == TitleOneofCase.DocumentMessage) {
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(DocumentMessage);
+        }
+        if (HasHydratedTitleText) {
+          size += 1 + pb::CodedOutputStream.ComputeStringSize(HydratedTitleText);
+        }
+        if (titleCase_ == TitleOneofCase.ImageMessage) {
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(ImageMessage);
+        }
+        if (titleCase_ == TitleOneofCase.VideoMessage) {
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(VideoMessage);
+        }
+        if (titleCase_ == TitleOneofCase.LocationMessage) {
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(LocationMessage);
+        }
+        if (HasHydratedContentText) {
+          size += 1 + pb::CodedOutputStream.ComputeStringSize(HydratedContentText);
+        }
+        if (HasHydratedFooterText) {
+          size += 1 + pb::CodedOutputStream.ComputeStringSize(HydratedFooterText);
+        }
+        size += hydratedButtons_.CalculateSize(_repeated_hydratedButtons_codec);
+        if (HasTemplateId) {
+          size += 1 + pb::CodedOutputStream.ComputeStringSize(TemplateId);
+        }
+        if (HasMaskLinkedDevices) {
+          size += 1 + 1;
+        }
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(HydratedFourRowTemplate other) {
+        if (other == null) {
+          return;
+        }
+        if (other.HasHydratedContentText) {
+          HydratedContentText = other.HydratedContentText;
+        }
+        if (other.HasHydratedFooterText) {
+          HydratedFooterText = other.HydratedFooterText;
+        }
+        hydratedButtons_.Add(other.hydratedButtons_);
+        if (other.HasTemplateId) {
+          TemplateId = other.TemplateId;
+        }
+        if (other.HasMaskLinkedDevices) {
+          MaskLinkedDevices = other.MaskLinkedDevices;
+        }
+        switch (other.TitleCase) {
+          case TitleOneofCase.DocumentMessage:
+            if (DocumentMessage == null) {
+              DocumentMessage = new global::Proto.Message.Types.DocumentMessage();
+            }
+            DocumentMessage.MergeFrom(other.DocumentMessage);
+            break;
+          case TitleOneofCase.HydratedTitleText:
+            HydratedTitleText = other.HydratedTitleText;
+            break;
+          case TitleOneofCase.ImageMessage:
+            if (ImageMessage == null) {
+              ImageMessage = new global::Proto.Message.Types.ImageMessage();
+            }
+            ImageMessage.MergeFrom(other.ImageMessage);
+            break;
+          case TitleOneofCase.VideoMessage:
+            if (VideoMessage == null) {
+              VideoMessage = new global::Proto.Message.Types.VideoMessage();
+            }
+            VideoMessage.MergeFrom(other.VideoMessage);
+            break;
+          case TitleOneofCase.LocationMessage:
+            if (LocationMessage == null) {
+              LocationMessage = new global::Proto.Message.Types.LocationMessage();
+            }
+            LocationMessage.MergeFrom(other.LocationMessage);
+            break;
+        }
+
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+              break;
+            case 10: {
+              global::Proto.Message.Types.DocumentMessage subBuilder = new global::Proto.Message.Types.DocumentMessage();
+              if (titleCase_ == TitleOneofCase.DocumentMessage) {
+                subBuilder.MergeFrom(DocumentMessage);
+              }
+              input.ReadMessage(subBuilder);
+              DocumentMessage = subBuilder;
+              break;
+            }
+            case 18: {
+              HydratedTitleText = input.ReadString();
+              break;
+            }
+            case 26: {
+              global::Proto.Message.Types.ImageMessage subBuilder = new global::Proto.Message.Types.ImageMessage();
+              if (titleCase_ == TitleOneofCase.ImageMessage) {
+                subBuilder.MergeFrom(ImageMessage);
+              }
+              input.ReadMessage(subBuilder);
+              ImageMessage = subBuilder;
+              break;
+            }
+            case 34: {
+              global::Proto.Message.Types.VideoMessage subBuilder = new global::Proto.Message.Types.VideoMessage();
+              if (titleCase_ == TitleOneofCase.VideoMessage) {
+                subBuilder.MergeFrom(VideoMessage);
+              }
+              input.ReadMessage(subBuilder);
+              VideoMessage = subBuilder;
+              break;
+            }
+            case 42: {
+              global::Proto.Message.Types.LocationMessage subBuilder = new global::Proto.Message.Types.LocationMessage();
+              if (titleCase_ == TitleOneofCase.LocationMessage) {
+                subBuilder.MergeFrom(LocationMessage);
+              }
+              input.ReadMessage(subBuilder);
+              LocationMessage = subBuilder;
+              break;
+            }
+            case 50: {
+              HydratedContentText = input.ReadString();
+              break;
+            }
+            case 58: {
+              HydratedFooterText = input.ReadString();
+              break;
+            }
+            case 66: {
+              hydratedButtons_.AddEntriesFrom(input, _repeated_hydratedButtons_codec);
+              break;
+            }
+            case 74: {
+              TemplateId = input.ReadString();
+              break;
+            }
+            case 80: {
+              MaskLinkedDevices = input.ReadBool();
+              break;
+            }
+          }
+        }
       }
 
     }

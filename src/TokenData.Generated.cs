@@ -16,6 +16,198 @@ namespace Proto {
       private readonly static uint DegreesClockwiseFromMagneticNorthDefaultValue = 0;
       private readonly static string CaptionDefaultValue = "";
 
+      private pb::UnknownFieldSet _unknownFields;
+      private int _hasBits0;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public static pb::MessageParser<LiveLocationMessage> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public static pb::Reflection.MessageDescriptor Descriptor {
+        // The file descriptor is not part of this code.
+        get { return null; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      pb::Reflection.MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public LiveLocationMessage() {
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public LiveLocationMessage(LiveLocationMessage other) : this() {
+        _hasBits0 = other._hasBits0;
+        degreesLatitude_ = other.degreesLatitude_;
+        degreesLongitude_ = other.degreesLongitude_;
+        accuracyInMeters_ = other.accuracyInMeters_;
+        speedInMps_ = other.speedInMps_;
+        degreesClockwiseFromMagneticNorth_ = other.degreesClockwiseFromMagneticNorth_;
+        caption_ = other.caption_;
+        sequenceNumber_ = other.sequenceNumber_;
+        timeOffset_ = other.timeOffset_;
+        jpegThumbnail_ = other.jpegThumbnail_;
+        contextInfo_ = other.contextInfo_ != null ? other.contextInfo_.Clone() : null;
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public LiveLocationMessage Clone() {
+        return new LiveLocationMessage(this);
+      }
+
+      /// <summary>Field number for the "degreesLatitude" field.</summary>
+      public const int DegreesLatitudeFieldNumber = 1;
+      private double degreesLatitude_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public double DegreesLatitude {
+        get { if ((_hasBits0 & 1) != 0) { return degreesLatitude_; } else { return DegreesLatitudeDefaultValue; } }
+        set {
+          _hasBits0 |= 1;
+          degreesLatitude_ = value;
+        }
+      }
+      /// <summary>Gets whether the "degreesLatitude" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public bool HasDegreesLatitude {
+        get { return (_hasBits0 & 1) != 0; }
+      }
+      /// <summary>Clears the value of the "degreesLatitude" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public void ClearDegreesLatitude() {
+        _hasBits0 &= ~1;
+      }
+
+      /// <summary>Field number for the "degreesLongitude" field.</summary>
+      public const int DegreesLongitudeFieldNumber = 2;
+      private double degreesLongitude_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public double DegreesLongitude {
+        get { if ((_hasBits0 & 2) != 0) { return degreesLongitude_; } else { return DegreesLongitudeDefaultValue; } }
+        set {
+          _hasBits0 |= 2;
+          degreesLongitude_ = value;
+        }
+      }
+      /// <summary>Gets whether the "degreesLongitude" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public bool HasDegreesLongitude {
+        get { return (_hasBits0 & 2) != 0; }
+      }
+      /// <summary>Clears the value of the "degreesLongitude" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public void ClearDegreesLongitude() {
+        _hasBits0 &= ~2;
+      }
+
+      /// <summary>Field number for the "accuracyInMeters" field.</summary>
+      public const int AccuracyInMetersFieldNumber = 3;
+      private uint accuracyInMeters_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public uint AccuracyInMeters {
+        get { if ((_hasBits0 & 4) != 0) { return accuracyInMeters_; } else { return AccuracyInMetersDefaultValue; } }
+        set {
+          _hasBits0 |= 4;
+          accuracyInMeters_ = value;
+        }
+      }
+      /// <summary>Gets whether the "accuracyInMeters" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public bool HasAccuracyInMeters {
+        get { return (_hasBits0 & 4) != 0; }
+      }
+      /// <summary>Clears the value of the "accuracyInMeters" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public void ClearAccuracyInMeters() {
+        _hasBits0 &= ~4;
+      }
+
+      /// <summary>Field number for the "speedInMps" field.</summary>
+      public const int SpeedInMpsFieldNumber = 4;
+      private float speedInMps_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public float SpeedInMps {
+        get { if ((_hasBits0 & 8) != 0) { return speedInMps_; } else { return SpeedInMpsDefaultValue; } }
+        set {
+          _hasBits0 |= 8;
+          speedInMps_ = value;
+        }
+      }
+      /// <summary>Gets whether the "speedInMps" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public bool HasSpeedInMps {
+        get { return (_hasBits0 & 8) != 0; }
+      }
+      /// <summary>Clears the value of the "speedInMps" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public void ClearSpeedInMps() {
+        _hasBits0 &= ~8;
+      }
+
+      /// <summary>Field number for the "degreesClockwiseFromMagneticNorth" field.</summary>
+      public const int DegreesClockwiseFromMagneticNorthFieldNumber = 5;
+      private uint degreesClockwiseFromMagneticNorth_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public uint DegreesClockwiseFromMagneticNorth {
+        get { if ((_hasBits0 & 16) != 0) { return degreesClockwiseFromMagneticNorth_; } else { return DegreesClockwiseFromMagneticNorthDefaultValue; } }
+        set {
+          _hasBits0 |= 16;
+          degreesClockwiseFromMagneticNorth_ = value;
+        }
+      }
+      /// <summary>Gets whether the "degreesClockwiseFromMagneticNorth" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public bool HasDegreesClockwiseFromMagneticNorth {
+        get { return (_hasBits0 & 16) != 0; }
+      }
+      /// <summary>Clears the value of the "degreesClockwiseFromMagneticNorth" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+      public void ClearDegreesClockwiseFromMagneticNorth() {
+        _hasBits0 &= ~16;
+      }
+
+      /// <summary>Field number for the "caption" field.</summary>
+      public const int CaptionFieldNumber = 6;
+      private string caption_;
+
+      /// <summary>Field number for the "sequenceNumber" field.</summary>
+      public const int SequenceNumberFieldNumber = 7;
+      private long sequenceNumber_;
+
+      /// <summary>Field number for the "timeOffset" field.</summary>
+      public const int TimeOffsetFieldNumber = 8;
+      private uint timeOffset_;
+
+      /// <summary>Field number for the "jpegThumbnail" field.</summary>
+      public const int JpegThumbnailFieldNumber = 16;
+      private pb::ByteString jpegThumbnail_;
+
+      /// <summary>Field number for the "contextInfo" field.</summary>
+      public const int ContextInfoFieldNumber = 17;
+      private global::Proto.ContextInfo contextInfo_;
+
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
       public string Caption {

@@ -26,6 +26,96 @@ namespace Proto {
         private static readonly pb::FieldCodec<global::Proto.Message.Types.ContactMessage> _repeated_contacts_codec
             = pb::FieldCodec.ForMessage(18, global::Proto.Message.Types.ContactMessage.Parser);
 
+        private pb::UnknownFieldSet _unknownFields;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public static pb::MessageParser<ContactsArrayMessage> Parser { get { return _parser; } }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public static pbr::MessageDescriptor Descriptor {
+          // The file descriptor is not part of this code.
+          get { return null; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        pbr::MessageDescriptor pb::IMessage.Descriptor {
+          get { return Descriptor; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public ContactsArrayMessage() {
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public ContactsArrayMessage(ContactsArrayMessage other) : this() {
+          displayName_ = other.displayName_;
+          contacts_ = other.contacts_.Clone();
+          contextInfo_ = other.contextInfo_ != null ? other.contextInfo_.Clone() : null;
+          _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public ContactsArrayMessage Clone() {
+          return new ContactsArrayMessage(this);
+        }
+
+        /// <summary>Field number for the "displayName" field.</summary>
+        public const int DisplayNameFieldNumber = 1;
+
+        private string displayName_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public string DisplayName {
+          get { return displayName_ ?? DisplayNameDefaultValue; }
+          set {
+            displayName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+          }
+        }
+        /// <summary>Gets whether the "displayName" field is set</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public bool HasDisplayName {
+          get { return displayName_ != null; }
+        }
+        /// <summary>Clears the value of the "displayName" field</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public void ClearDisplayName() {
+          displayName_ = null;
+        }
+
+        /// <summary>Field number for the "contacts" field.</summary>
+        public const int ContactsFieldNumber = 2;
+        private readonly pbc::RepeatedField<global::Proto.Message.Types.ContactMessage> contacts_ = new pbc::RepeatedField<global::Proto.Message.Types.ContactMessage>();
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public pbc::RepeatedField<global::Proto.Message.Types.ContactMessage> Contacts {
+          get { return contacts_; }
+        }
+
+        /// <summary>Field number for the "contextInfo" field.</summary>
+        public const int ContextInfoFieldNumber = 17;
+        private global::Proto.ContextInfo contextInfo_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public global::Proto.ContextInfo ContextInfo {
+          get { return contextInfo_; }
+          set {
+            contextInfo_ = value;
+          }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public override bool Equals(object other) {
+          return Equals(other as ContactsArrayMessage);
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public bool Equals(ContactsArrayMessage other) {
@@ -135,7 +225,8 @@ namespace Proto {
             // A nested message is merged into the existing one field by field instead of being
             // replaced, and it is created on demand when absent here.
             if (contextInfo_ == null) {
-              ContextInfo = new global::ContextInfo();
+              // Mended: this said global::ContextInfo, which does not exist; the field is Proto.ContextInfo.
+              ContextInfo = new global::Proto.ContextInfo();
             }
             ContextInfo.MergeFrom(other.ContextInfo);
           }
@@ -179,7 +270,8 @@ namespace Proto {
                 // A repeated field-17 occurrence merges into the ContextInfo read earlier instead
                 // of replacing it.
                 if (contextInfo_ == null) {
-                  ContextInfo = new global::ContextInfo();
+                  // Mended: this said global::ContextInfo, which does not exist; the field is Proto.ContextInfo.
+                  ContextInfo = new global::Proto.ContextInfo();
                 }
                 input.ReadMessage(ContextInfo);
                 break;

@@ -13,7 +13,7 @@ namespace Proto.Tests
             {
                 Username = 491701234567, Passive = true, PushName = "Ann", SessionId = -5, ShortConnect = true,
                 ConnectType = ClientPayload.Types.ConnectType.CellularUnknown, ConnectReason = ClientPayload.Types.ConnectReason.Push,
-                ConnectAttemptCount = 2, Device = 3, Product = ClientPayload.Types.Product.Whatsapp, FbCat = ByteString.CopyFromUtf8("cat"),
+                ConnectAttemptCount = 2, Device = 3, FbCat = ByteString.CopyFromUtf8("cat"),
                 Oc = true, Lc = 4, IosAppExtension = ClientPayload.Types.IOSAppExtension.ShareExtension, FbAppId = 99, Pull = true,
                 PaddingBytes = ByteString.CopyFrom(0, 0, 0), YearClass = 2020, MemClass = 8, LidDbMigrated = true,
                 AccountType = ClientPayload.Types.AccountType.Default, TrafficAnonymization = ClientPayload.Types.TrafficAnonymization.Off,

@@ -1,0 +1,16 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace Proto {
+
+  public enum WebLinkRenderConfig {
+    [pbr::OriginalName("WEBVIEW")] Webview = 0,
+  }
+
+}
+
+#endregion Designer generated code
