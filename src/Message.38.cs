@@ -10,335 +10,343 @@ namespace Proto {
   #region Messages
   public sealed partial class Message {
     public static partial class Types {
-      public sealed partial class ProtocolMessage {
+      [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+      public sealed partial class AppStateFatalExceptionNotification : pb::IMessage<AppStateFatalExceptionNotification>
+      {
+        private static readonly pb::MessageParser<AppStateFatalExceptionNotification> _parser = new pb::MessageParser<AppStateFatalExceptionNotification>(() => new AppStateFatalExceptionNotification());
+        private pb::UnknownFieldSet _unknownFields;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public ProtocolMessage(ProtocolMessage other) : this() {
-          _hasBits0 = other._hasBits0;
-          key_ = other.key_ != null ? other.key_.Clone() : null;
-          type_ = other.type_;
-          ephemeralExpiration_ = other.ephemeralExpiration_;
-          ephemeralSettingTimestamp_ = other.ephemeralSettingTimestamp_;
-          historySyncNotification_ = other.historySyncNotification_ != null ? other.historySyncNotification_.Clone() : null;
-          appStateSyncKeyShare_ = other.appStateSyncKeyShare_ != null ? other.appStateSyncKeyShare_.Clone() : null;
-          appStateSyncKeyRequest_ = other.appStateSyncKeyRequest_ != null ? other.appStateSyncKeyRequest_.Clone() : null;
-          initialSecurityNotificationSettingSync_ = other.initialSecurityNotificationSettingSync_ != null ? other.initialSecurityNotificationSettingSync_.Clone() : null;
-          appStateFatalExceptionNotification_ = other.appStateFatalExceptionNotification_ != null ? other.appStateFatalExceptionNotification_.Clone() : null;
-          disappearingMode_ = other.disappearingMode_ != null ? other.disappearingMode_.Clone() : null;
-          editedMessage_ = other.editedMessage_ != null ? other.editedMessage_.Clone() : null;
-          timestampMs_ = other.timestampMs_;
-          peerDataOperationRequestMessage_ = other.peerDataOperationRequestMessage_ != null ? other.peerDataOperationRequestMessage_.Clone() : null;
-          peerDataOperationRequestResponseMessage_ = other.peerDataOperationRequestResponseMessage_ != null ? other.peerDataOperationRequestResponseMessage_.Clone() : null;
-          botFeedbackMessage_ = other.botFeedbackMessage_ != null ? other.botFeedbackMessage_.Clone() : null;
-          invokerJid_ = other.invokerJid_;
-          requestWelcomeMessageMetadata_ = other.requestWelcomeMessageMetadata_ != null ? other.requestWelcomeMessageMetadata_.Clone() : null;
-          mediaNotifyMessage_ = other.mediaNotifyMessage_ != null ? other.mediaNotifyMessage_.Clone() : null;
-          cloudApiThreadControlNotification_ = other.cloudApiThreadControlNotification_ != null ? other.cloudApiThreadControlNotification_.Clone() : null;
-          lidMigrationMappingSyncMessage_ = other.lidMigrationMappingSyncMessage_ != null ? other.lidMigrationMappingSyncMessage_.Clone() : null;
-          limitSharing_ = other.limitSharing_ != null ? other.limitSharing_.Clone() : null;
-          aiPsiMetadata_ = other.aiPsiMetadata_;
-          aiQueryFanout_ = other.aiQueryFanout_ != null ? other.aiQueryFanout_.Clone() : null;
-          memberLabel_ = other.memberLabel_ != null ? other.memberLabel_.Clone() : null;
+        public static pb::MessageParser<AppStateFatalExceptionNotification> Parser { get { return _parser; } }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public static pbr::MessageDescriptor Descriptor {
+          // The file descriptor is not part of this code.
+          get { return null; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        pbr::MessageDescriptor pb::IMessage.Descriptor {
+          get { return Descriptor; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public AppStateFatalExceptionNotification() {
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public AppStateFatalExceptionNotification(AppStateFatalExceptionNotification other) : this() {
           _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public ProtocolMessage Clone() {
-          return new ProtocolMessage(this);
+        public AppStateFatalExceptionNotification Clone() {
+          return new AppStateFatalExceptionNotification(this);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.MessageKey Key {
-          get { return key_; }
-          set {
-            key_ = value;
+        public override bool Equals(object other) {
+          return Equals(other as AppStateFatalExceptionNotification);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public bool Equals(AppStateFatalExceptionNotification other) {
+          if (ReferenceEquals(other, null)) {
+            return false;
+          }
+          if (ReferenceEquals(other, this)) {
+            return true;
+          }
+          return Equals(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public override int GetHashCode() {
+          int hash = 1;
+          if (_unknownFields != null) {
+            hash ^= _unknownFields.GetHashCode();
+          }
+          return hash;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public void WriteTo(pb::CodedOutputStream output) {
+          if (_unknownFields != null) {
+            _unknownFields.WriteTo(output);
           }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.Message.Types.ProtocolMessage.Types.Type Type {
-          get { if ((_hasBits0 & 1) != 0) { return type_; } else { return TypeDefaultValue; } }
-          set {
-            _hasBits0 |= 1;
-            type_ = value;
+        public int CalculateSize() {
+          int size = 0;
+          if (_unknownFields != null) {
+            size += _unknownFields.CalculateSize();
           }
-        }
-        /// <summary>Gets whether the "type" field is set</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public bool HasType {
-          get { return (_hasBits0 & 1) != 0; }
-        }
-        /// <summary>Clears the value of the "type" field</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public void ClearType() {
-          _hasBits0 &= ~1;
+          return size;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public uint EphemeralExpiration {
-          get { if ((_hasBits0 & 2) != 0) { return ephemeralExpiration_; } else { return EphemeralExpirationDefaultValue; } }
-          set {
-            _hasBits0 |= 2;
-            ephemeralExpiration_ = value;
+        public void MergeFrom(AppStateFatalExceptionNotification other) {
+          if (other == null) {
+            return;
           }
-        }
-        /// <summary>Gets whether the "ephemeralExpiration" field is set</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public bool HasEphemeralExpiration {
-          get { return (_hasBits0 & 2) != 0; }
-        }
-        /// <summary>Clears the value of the "ephemeralExpiration" field</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public void ClearEphemeralExpiration() {
-          _hasBits0 &= ~2;
+          _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public long EphemeralSettingTimestamp {
-          get { if ((_hasBits0 & 4) != 0) { return ephemeralSettingTimestamp_; } else { return EphemeralSettingTimestampDefaultValue; } }
-          set {
-            _hasBits0 |= 4;
-            ephemeralSettingTimestamp_ = value;
+        public void MergeFrom(pb::CodedInputStream input) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+          if ((tag & 7) == 4) {
+            // Abort on any end group tag.
+            return;
+          }
+          switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                break;
+            }
           }
         }
-        /// <summary>Gets whether the "ephemeralSettingTimestamp" field is set</summary>
+
+      }
+
+      [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+      public sealed partial class CloudAPIThreadControlNotification : pb::IMessage<CloudAPIThreadControlNotification>
+      {
+        private static readonly pb::MessageParser<CloudAPIThreadControlNotification> _parser = new pb::MessageParser<CloudAPIThreadControlNotification>(() => new CloudAPIThreadControlNotification());
+        private pb::UnknownFieldSet _unknownFields;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public bool HasEphemeralSettingTimestamp {
-          get { return (_hasBits0 & 4) != 0; }
-        }
-        /// <summary>Clears the value of the "ephemeralSettingTimestamp" field</summary>
+        public static pb::MessageParser<CloudAPIThreadControlNotification> Parser { get { return _parser; } }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public void ClearEphemeralSettingTimestamp() {
-          _hasBits0 &= ~4;
+        public static pbr::MessageDescriptor Descriptor {
+          // The file descriptor is not part of this code.
+          get { return null; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.Message.Types.HistorySyncNotification HistorySyncNotification {
-          get { return historySyncNotification_; }
-          set {
-            historySyncNotification_ = value;
-          }
+        pbr::MessageDescriptor pb::IMessage.Descriptor {
+          get { return Descriptor; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.Message.Types.AppStateSyncKeyShare AppStateSyncKeyShare {
-          get { return appStateSyncKeyShare_; }
-          set {
-            appStateSyncKeyShare_ = value;
-          }
+        public CloudAPIThreadControlNotification() {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.Message.Types.AppStateSyncKeyRequest AppStateSyncKeyRequest {
-          get { return appStateSyncKeyRequest_; }
-          set {
-            appStateSyncKeyRequest_ = value;
-          }
+        public CloudAPIThreadControlNotification(CloudAPIThreadControlNotification other) : this() {
+          _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.Message.Types.InitialSecurityNotificationSettingSync InitialSecurityNotificationSettingSync {
-          get { return initialSecurityNotificationSettingSync_; }
-          set {
-            initialSecurityNotificationSettingSync_ = value;
-          }
+        public CloudAPIThreadControlNotification Clone() {
+          return new CloudAPIThreadControlNotification(this);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.Message.Types.AppStateFatalExceptionNotification AppStateFatalExceptionNotification {
-          get { return appStateFatalExceptionNotification_; }
-          set {
-            appStateFatalExceptionNotification_ = value;
-          }
+        public override bool Equals(object other) {
+          return Equals(other as CloudAPIThreadControlNotification);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.DisappearingMode DisappearingMode {
-          get { return disappearingMode_; }
-          set {
-            disappearingMode_ = value;
+        public bool Equals(CloudAPIThreadControlNotification other) {
+          if (ReferenceEquals(other, null)) {
+            return false;
+          }
+          if (ReferenceEquals(other, this)) {
+            return true;
+          }
+          return Equals(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public override int GetHashCode() {
+          int hash = 1;
+          if (_unknownFields != null) {
+            hash ^= _unknownFields.GetHashCode();
+          }
+          return hash;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public void WriteTo(pb::CodedOutputStream output) {
+          if (_unknownFields != null) {
+            _unknownFields.WriteTo(output);
           }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.Message EditedMessage {
-          get { return editedMessage_; }
-          set {
-            editedMessage_ = value;
+        public int CalculateSize() {
+          int size = 0;
+          if (_unknownFields != null) {
+            size += _unknownFields.CalculateSize();
+          }
+          return size;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public void MergeFrom(CloudAPIThreadControlNotification other) {
+          if (other == null) {
+            return;
+          }
+          _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public void MergeFrom(pb::CodedInputStream input) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+          if ((tag & 7) == 4) {
+            // Abort on any end group tag.
+            return;
+          }
+          switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                break;
+            }
+          }
+        }
+
+      }
+
+      [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+      public sealed partial class RequestWelcomeMessageMetadata : pb::IMessage<RequestWelcomeMessageMetadata>
+      {
+        private static readonly pb::MessageParser<RequestWelcomeMessageMetadata> _parser = new pb::MessageParser<RequestWelcomeMessageMetadata>(() => new RequestWelcomeMessageMetadata());
+        private pb::UnknownFieldSet _unknownFields;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public static pb::MessageParser<RequestWelcomeMessageMetadata> Parser { get { return _parser; } }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public static pbr::MessageDescriptor Descriptor {
+          // The file descriptor is not part of this code.
+          get { return null; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        pbr::MessageDescriptor pb::IMessage.Descriptor {
+          get { return Descriptor; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public RequestWelcomeMessageMetadata() {
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public RequestWelcomeMessageMetadata(RequestWelcomeMessageMetadata other) : this() {
+          _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public RequestWelcomeMessageMetadata Clone() {
+          return new RequestWelcomeMessageMetadata(this);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public override bool Equals(object other) {
+          return Equals(other as RequestWelcomeMessageMetadata);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public bool Equals(RequestWelcomeMessageMetadata other) {
+          if (ReferenceEquals(other, null)) {
+            return false;
+          }
+          if (ReferenceEquals(other, this)) {
+            return true;
+          }
+          return Equals(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public override int GetHashCode() {
+          int hash = 1;
+          if (_unknownFields != null) {
+            hash ^= _unknownFields.GetHashCode();
+          }
+          return hash;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+        public void WriteTo(pb::CodedOutputStream output) {
+          if (_unknownFields != null) {
+            _unknownFields.WriteTo(output);
           }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public long TimestampMs {
-          get { if ((_hasBits0 & 8) != 0) { return timestampMs_; } else { return TimestampMsDefaultValue; } }
-          set {
-            _hasBits0 |= 8;
-            timestampMs_ = value;
+        public int CalculateSize() {
+          int size = 0;
+          if (_unknownFields != null) {
+            size += _unknownFields.CalculateSize();
           }
-        }
-        /// <summary>Gets whether the "timestampMs" field is set</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public bool HasTimestampMs {
-          get { return (_hasBits0 & 8) != 0; }
-        }
-        /// <summary>Clears the value of the "timestampMs" field</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public void ClearTimestampMs() {
-          _hasBits0 &= ~8;
+          return size;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.Message.Types.PeerDataOperationRequestMessage PeerDataOperationRequestMessage {
-          get { return peerDataOperationRequestMessage_; }
-          set {
-            peerDataOperationRequestMessage_ = value;
+        public void MergeFrom(RequestWelcomeMessageMetadata other) {
+          if (other == null) {
+            return;
           }
+          _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.Message.Types.PeerDataOperationRequestResponseMessage PeerDataOperationRequestResponseMessage {
-          get { return peerDataOperationRequestResponseMessage_; }
-          set {
-            peerDataOperationRequestResponseMessage_ = value;
+        public void MergeFrom(pb::CodedInputStream input) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+          if ((tag & 7) == 4) {
+            // Abort on any end group tag.
+            return;
+          }
+          switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                break;
+            }
           }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.BotFeedbackMessage BotFeedbackMessage {
-          get { return botFeedbackMessage_; }
-          set {
-            botFeedbackMessage_ = value;
-          }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public string InvokerJid {
-          get { return invokerJid_ ?? InvokerJidDefaultValue; }
-          set {
-            invokerJid_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-          }
-        }
-        /// <summary>Gets whether the "invokerJid" field is set</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public bool HasInvokerJid {
-          get { return invokerJid_ != null; }
-        }
-        /// <summary>Clears the value of the "invokerJid" field</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public void ClearInvokerJid() {
-          invokerJid_ = null;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.Message.Types.RequestWelcomeMessageMetadata RequestWelcomeMessageMetadata {
-          get { return requestWelcomeMessageMetadata_; }
-          set {
-            requestWelcomeMessageMetadata_ = value;
-          }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.MediaNotifyMessage MediaNotifyMessage {
-          get { return mediaNotifyMessage_; }
-          set {
-            mediaNotifyMessage_ = value;
-          }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.Message.Types.CloudAPIThreadControlNotification CloudApiThreadControlNotification {
-          get { return cloudApiThreadControlNotification_; }
-          set {
-            cloudApiThreadControlNotification_ = value;
-          }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.LIDMigrationMappingSyncMessage LidMigrationMappingSyncMessage {
-          get { return lidMigrationMappingSyncMessage_; }
-          set {
-            lidMigrationMappingSyncMessage_ = value;
-          }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.LimitSharing LimitSharing {
-          get { return limitSharing_; }
-          set {
-            limitSharing_ = value;
-          }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public pb::ByteString AiPsiMetadata {
-          get { return aiPsiMetadata_ ?? AiPsiMetadataDefaultValue; }
-          set {
-            aiPsiMetadata_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-          }
-        }
-        /// <summary>Gets whether the "aiPsiMetadata" field is set</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public bool HasAiPsiMetadata {
-          get { return aiPsiMetadata_ != null; }
-        }
-        /// <summary>Clears the value of the "aiPsiMetadata" field</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public void ClearAiPsiMetadata() {
-          aiPsiMetadata_ = null;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.AIQueryFanout AiQueryFanout {
-          get { return aiQueryFanout_; }
-          set {
-            aiQueryFanout_ = value;
-          }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public global::Proto.MemberLabel MemberLabel {
-          get { return memberLabel_; }
-          set {
-            memberLabel_ = value;
-          }
-        }
       }
 
     }

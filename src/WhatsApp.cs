@@ -225,7 +225,6 @@ namespace Proto {
             // A nested message is merged into the existing one field by field instead of being
             // replaced, and it is created on demand when absent here.
             if (contextInfo_ == null) {
-              // Mended: this said global::ContextInfo, which does not exist; the field is Proto.ContextInfo.
               ContextInfo = new global::Proto.ContextInfo();
             }
             ContextInfo.MergeFrom(other.ContextInfo);
@@ -270,7 +269,6 @@ namespace Proto {
                 // A repeated field-17 occurrence merges into the ContextInfo read earlier instead
                 // of replacing it.
                 if (contextInfo_ == null) {
-                  // Mended: this said global::ContextInfo, which does not exist; the field is Proto.ContextInfo.
                   ContextInfo = new global::Proto.ContextInfo();
                 }
                 input.ReadMessage(ContextInfo);
