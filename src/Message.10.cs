@@ -308,9 +308,7 @@ public sealed partial class Message : pb::IMessage<Message>
       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       public static pbr::MessageDescriptor Descriptor {
-        // The nested-type index reuses another message's field-number constant, so this lookup
-        // depends on that constant matching this type's position among Message's nested types.
-        get { return global::Proto.Message.Descriptor.NestedTypes[global::Proto.Message.DeclinePaymentRequestMessageFieldNumber]; }
+        get { return global::Proto.Message.Descriptor.NestedTypes[23]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -622,9 +620,7 @@ public sealed partial class Message : pb::IMessage<Message>
       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       public static pbr::MessageDescriptor Descriptor {
-        // The lookup depends on this constant matching this type's index among Message's nested
-        // types, although it names another message's field.
-        get { return global::Proto.Message.Descriptor.NestedTypes[global::Proto.Message.CancelPaymentRequestMessageFieldNumber]; }
+        get { return global::Proto.Message.Descriptor.NestedTypes[24]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

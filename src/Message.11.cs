@@ -577,7 +577,7 @@ private static readonly pb::MessageParser<EncReactionMessage> _parser = new pb::
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
 public static pbr::MessageDescriptor Descriptor {
-  get { return global::Proto.Message.Descriptor.NestedTypes[global::Proto.Message.TemplateMessageFieldNumber]; }
+  get { return global::Proto.Message.Descriptor.NestedTypes[25]; }
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

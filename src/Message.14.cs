@@ -692,7 +692,7 @@ namespace Proto {
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::Proto.Message.Descriptor.NestedTypes[TemplateButtonReplyMessageFieldNumber]; }
+          get { return global::Proto.Message.Descriptor.NestedTypes[29]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -202,7 +202,7 @@ namespace Proto {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::Proto.Message.Descriptor.NestedTypes[global::Proto.Message.ViewOnceMessageFieldNumber]; }
+          get { return global::Proto.Message.Descriptor.NestedTypes[37]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -327,7 +327,7 @@ namespace Proto {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::Proto.Message.Descriptor.NestedTypes[EphemeralMessageFieldNumber]; }
+          get { return global::Proto.Message.Descriptor.NestedTypes[40]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -595,7 +595,7 @@ namespace Proto {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::Proto.Message.Descriptor.NestedTypes[InvoiceMessageFieldNumber]; }
+          get { return global::Proto.Message.Descriptor.NestedTypes[41]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

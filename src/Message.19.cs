@@ -412,7 +412,7 @@ namespace Proto {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::Proto.Message.Descriptor.NestedTypes[ButtonsMessageFieldNumber]; }
+          get { return global::Proto.Message.Descriptor.NestedTypes[42]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -335,7 +335,7 @@ public sealed partial class Message : pb::IMessage<Message>
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
       public static pbr::MessageDescriptor Descriptor {
-        get { return Proto.Message.Descriptor.NestedTypes[KeepInChatMessageFieldNumber]; }
+        get { return Proto.Message.Descriptor.NestedTypes[51]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

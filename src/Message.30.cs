@@ -979,7 +979,7 @@ public sealed partial class Message : pb::IMessage<Message>
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
       public static pbr::MessageDescriptor Descriptor {
-        get { return global::Proto.Message.Descriptor.NestedTypes[BotInvokeMessageFieldNumber]; }
+        get { return global::Proto.Message.Descriptor.NestedTypes[67]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

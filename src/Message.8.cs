@@ -645,7 +645,7 @@ public sealed partial class Message : pb::IMessage<Message> {
       public static pbr::MessageDescriptor Descriptor {
         // Descriptor lookup for this type. Reflection and JSON output rely on this index pointing
         // at ButtonsResponseMessage.
-        get { return global::Proto.Message.Descriptor.NestedTypes[ChatFieldNumber]; }
+        get { return global::Proto.Message.Descriptor.NestedTypes[11]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

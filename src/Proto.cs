@@ -366,7 +366,7 @@ public sealed partial class MMSThumbnailMetadata : pb::IMessage<MMSThumbnailMeta
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Proto.Message.Descriptor.NestedTypes[ReactionMessageFieldNumber]; }
+    get { return global::Proto.Message.Descriptor.NestedTypes[46]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -230,7 +230,7 @@ namespace Proto {
         public static pbr::MessageDescriptor Descriptor {
           // The descriptor is looked up by index into the parent's nested types, so the index used
           // has to match this type's position there.
-          get { return global::Proto.Message.Descriptor.NestedTypes[AlbumMessageFieldNumber]; }
+          get { return global::Proto.Message.Descriptor.NestedTypes[83]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -180,7 +180,7 @@ namespace Proto
 				{
 					get
 					{
-						return SyncActionValue.Descriptor.NestedTypes[AndroidUnsupportedActionsFieldNumber];
+						return SyncActionValue.Descriptor.NestedTypes[26];
 					}
 				}
 
@@ -437,7 +437,7 @@ namespace Proto
 				{
 					get
 					{
-						return SyncActionValue.Descriptor.NestedTypes[AgentActionFieldNumber];
+						return SyncActionValue.Descriptor.NestedTypes[27];
 					}
 				}
 				[DebuggerNonUserCode]

@@ -28,7 +28,7 @@ namespace Proto {
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::Proto.SyncActionValue.Descriptor.NestedTypes[PnForLidChatActionFieldNumber]; }
+          get { return global::Proto.SyncActionValue.Descriptor.NestedTypes[37]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -273,7 +273,7 @@ namespace Proto {
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::Proto.SyncActionValue.Descriptor.NestedTypes[MarketingMessageActionFieldNumber]; }
+          get { return global::Proto.SyncActionValue.Descriptor.NestedTypes[38]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -564,7 +564,7 @@ namespace Proto {
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::Proto.SyncActionValue.Descriptor.NestedTypes[MarketingMessageBroadcastActionFieldNumber]; }
+          get { return global::Proto.SyncActionValue.Descriptor.NestedTypes[39]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -759,7 +759,7 @@ namespace Proto {
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::Proto.SyncActionValue.Descriptor.NestedTypes[ExternalWebBetaActionFieldNumber]; }
+          get { return global::Proto.SyncActionValue.Descriptor.NestedTypes[40]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -631,7 +631,7 @@ namespace Proto {
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
       public static pb::Reflection.MessageDescriptor Descriptor {
-        get { return global::Proto.Message.Descriptor.NestedTypes[global::Proto.Message.InteractiveMessageFieldNumber]; }
+        get { return global::Proto.Message.Descriptor.NestedTypes[45]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
