@@ -51,14 +51,14 @@ namespace Proto
 				{
 					// The hash starts at 1 and XORs in each present field. The order in which
 					// fields are combined does not affect the result.
-					int num = 1;
+					int hash = 1;
 					if (HasExpiredKeyEpoch)
-						num ^= ExpiredKeyEpoch.GetHashCode();
+						hash ^= ExpiredKeyEpoch.GetHashCode();
 					if (_unknownFields != null)
 					{
-						num ^= _unknownFields.GetHashCode();
+						hash ^= _unknownFields.GetHashCode();
 					}
-					return num;
+					return hash;
 				}
 				[DebuggerNonUserCode]
 				[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -89,19 +89,19 @@ namespace Proto
 				[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 				public int CalculateSize()
 				{
-					int num = 0;
+					int size = 0;
 					if (HasExpiredKeyEpoch)
 					{
 						// The tag fits in one byte, so this is 1 plus the varint length of the
 						// value. For example, 300 needs 2 varint bytes, giving 3. A negative int32
 						// is sign-extended to 10 bytes, giving 11.
-						num += 1 + CodedOutputStream.ComputeInt32Size(ExpiredKeyEpoch);
+						size += 1 + CodedOutputStream.ComputeInt32Size(ExpiredKeyEpoch);
 					}
 					if (_unknownFields != null)
 					{
-						num += _unknownFields.CalculateSize();
+						size += _unknownFields.CalculateSize();
 					}
-					return num;
+					return size;
 				}
 				[DebuggerNonUserCode]
 				[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -124,21 +124,20 @@ namespace Proto
 				[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 				public void MergeFrom(CodedInputStream input)
 				{
-					uint num;
-					while ((num = input.ReadTag()) != 0)
+					uint tag;
+					while ((tag = input.ReadTag()) != 0)
 					{
 						// A tag with wire type 4 marks the end of a group. Reading stops here so
 						// the caller that opened the group can consume that tag. Without this
 						// check, the end tag would be stored as an unknown field.
-						if ((num & 7u) == 4u)
+						if ((tag & 7u) == 4u)
 						{
 							break;
 						}
-						uint num2 = num;
 						// Tag 8 is field 1 with varint wire type (1 << 3 | 0). Every other tag is
 						// kept in _unknownFields, so fields this type does not declare survive a
 						// parse-and-write round trip.
-						if (num2 != 8)
+						if (tag != 8)
 						{
 							_unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
 						}
@@ -289,18 +288,18 @@ namespace Proto
 				[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 				public override int GetHashCode()
 				{
-					int num = 1;
+					int hash = 1;
 					if (HasLabeled)
 					{
 						// Only a present Labeled contributes to the hash. An absent one leaves the
 						// value at 1 unless unknown fields exist.
-						num ^= Labeled.GetHashCode();
+						hash ^= Labeled.GetHashCode();
 					}
 					if (_unknownFields != null)
 					{
-						num ^= _unknownFields.GetHashCode();
+						hash ^= _unknownFields.GetHashCode();
 					}
-					return num;
+					return hash;
 				}
 
 				[DebuggerNonUserCode]
@@ -331,18 +330,18 @@ namespace Proto
 				[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 				public int CalculateSize()
 				{
-					int num = 0;
+					int size = 0;
 					if (HasLabeled)
 					{
 						// A present bool always costs 2 bytes: one tag byte (8) and one varint
 						// byte for 0 or 1. Its value never changes the size.
-						num += 2;
+						size += 2;
 					}
 					if (_unknownFields != null)
 					{
-						num += _unknownFields.CalculateSize();
+						size += _unknownFields.CalculateSize();
 					}
-					return num;
+					return size;
 				}
 
 				[DebuggerNonUserCode]
@@ -365,17 +364,16 @@ namespace Proto
 				[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 				public void MergeFrom(CodedInputStream input)
 				{
-					uint num;
-					while ((num = input.ReadTag()) != 0)
+					uint tag;
+					while ((tag = input.ReadTag()) != 0)
 					{
-						if ((num & 7u) == 4u)
+						if ((tag & 7u) == 4u)
 						{
 							break;
 						}
-						uint num2 = num;
 						// Tag 8 is field 1 (Labeled) as a varint. Any other tag is kept as an
 						// unknown field rather than dropped.
-						if (num2 != 8)
+						if (tag != 8)
 						{
 							_unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
 						}
@@ -862,48 +860,48 @@ namespace Proto
 				[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 				public override int GetHashCode()
 				{
-					int num = 1;
+					int hash = 1;
 					if (HasName)
 					{
-						num ^= Name.GetHashCode();
+						hash ^= Name.GetHashCode();
 					}
 					if (HasColor)
 					{
-						num ^= Color.GetHashCode();
+						hash ^= Color.GetHashCode();
 					}
 					if (HasPredefinedId)
 					{
-						num ^= PredefinedId.GetHashCode();
+						hash ^= PredefinedId.GetHashCode();
 					}
 					if (HasDeleted)
 					{
-						num ^= Deleted.GetHashCode();
+						hash ^= Deleted.GetHashCode();
 					}
 					if (HasOrderIndex)
 					{
-						num ^= OrderIndex.GetHashCode();
+						hash ^= OrderIndex.GetHashCode();
 					}
 					if (HasIsActive)
 					{
-						num ^= IsActive.GetHashCode();
+						hash ^= IsActive.GetHashCode();
 					}
 					if (HasType)
 					{
-						num ^= Type.GetHashCode();
+						hash ^= Type.GetHashCode();
 					}
 					if (HasIsImmutable)
 					{
-						num ^= IsImmutable.GetHashCode();
+						hash ^= IsImmutable.GetHashCode();
 					}
 					if (HasMuteEndTimeMs)
 					{
-						num ^= MuteEndTimeMs.GetHashCode();
+						hash ^= MuteEndTimeMs.GetHashCode();
 					}
 					if (_unknownFields != null)
 					{
-						num ^= _unknownFields.GetHashCode();
+						hash ^= _unknownFields.GetHashCode();
 					}
-					return num;
+					return hash;
 				}
 
 				[DebuggerNonUserCode]
@@ -981,58 +979,58 @@ namespace Proto
 				[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 				public int CalculateSize()
 				{
-					int num = 0;
+					int size = 0;
 					if (HasName)
 					{
 						// ComputeStringSize includes the length prefix. For example, "Work" is 1
 						// tag byte + 1 length byte + 4 UTF-8 bytes = 6.
-						num += 1 + CodedOutputStream.ComputeStringSize(Name);
+						size += 1 + CodedOutputStream.ComputeStringSize(Name);
 					}
 					if (HasColor)
 					{
-						num += 1 + CodedOutputStream.ComputeInt32Size(Color);
+						size += 1 + CodedOutputStream.ComputeInt32Size(Color);
 					}
 					if (HasPredefinedId)
 					{
-						num += 1 + CodedOutputStream.ComputeInt32Size(PredefinedId);
+						size += 1 + CodedOutputStream.ComputeInt32Size(PredefinedId);
 					}
 					if (HasDeleted)
 					{
 						// A bool field is a one-byte tag plus a one-byte value, so 2 bytes
 						// regardless of true or false.
-						num += 2;
+						size += 2;
 					}
 					if (HasOrderIndex)
 					{
-						num += 1 + CodedOutputStream.ComputeInt32Size(OrderIndex);
+						size += 1 + CodedOutputStream.ComputeInt32Size(OrderIndex);
 					}
 					if (HasIsActive)
 					{
 						// Same fixed 2-byte cost as the other bool fields.
-						num += 2;
+						size += 2;
 					}
 					if (HasType)
 					{
 						// The enum is encoded as its int32 varint. An undefined numeric value is
 						// still written and sized.
-						num += 1 + CodedOutputStream.ComputeEnumSize((int)Type);
+						size += 1 + CodedOutputStream.ComputeEnumSize((int)Type);
 					}
 					if (HasIsImmutable)
 					{
 						// Same fixed 2-byte cost as the other bool fields.
-						num += 2;
+						size += 2;
 					}
 					if (HasMuteEndTimeMs)
 					{
 						// MuteEndTimeMs is a plain int64 varint. A negative value always takes 10
 						// bytes, and a current epoch-millisecond value takes 6.
-						num += 1 + CodedOutputStream.ComputeInt64Size(MuteEndTimeMs);
+						size += 1 + CodedOutputStream.ComputeInt64Size(MuteEndTimeMs);
 					}
 					if (_unknownFields != null)
 					{
-						num += _unknownFields.CalculateSize();
+						size += _unknownFields.CalculateSize();
 					}
-					return num;
+					return size;
 				}
 
 				[DebuggerNonUserCode]

@@ -2662,246 +2662,246 @@ namespace Proto
 		[GeneratedCode("protoc", null)]
 		public override int GetHashCode()
 		{
-			int num = 1;
+			int hash = 1;
 			if (key_ != null)
 			{
-				num ^= Key.GetHashCode();
+				hash ^= Key.GetHashCode();
 			}
 			if (message_ != null)
 			{
-				num ^= Message.GetHashCode();
+				hash ^= Message.GetHashCode();
 			}
 			if (HasMessageTimestamp)
 			{
-				num ^= MessageTimestamp.GetHashCode();
+				hash ^= MessageTimestamp.GetHashCode();
 			}
 			if (HasStatus)
 			{
-				num ^= Status.GetHashCode();
+				hash ^= Status.GetHashCode();
 			}
 			if (HasParticipant)
 			{
-				num ^= Participant.GetHashCode();
+				hash ^= Participant.GetHashCode();
 			}
 			if (HasMessageC2STimestamp)
 			{
-				num ^= MessageC2STimestamp.GetHashCode();
+				hash ^= MessageC2STimestamp.GetHashCode();
 			}
 			if (HasIgnore)
 			{
-				num ^= Ignore.GetHashCode();
+				hash ^= Ignore.GetHashCode();
 			}
 			if (HasStarred)
 			{
-				num ^= Starred.GetHashCode();
+				hash ^= Starred.GetHashCode();
 			}
 			if (HasBroadcast)
 			{
-				num ^= Broadcast.GetHashCode();
+				hash ^= Broadcast.GetHashCode();
 			}
 			if (HasPushName)
 			{
-				num ^= PushName.GetHashCode();
+				hash ^= PushName.GetHashCode();
 			}
 			if (HasMediaCiphertextSha256)
 			{
-				num ^= MediaCiphertextSha256.GetHashCode();
+				hash ^= MediaCiphertextSha256.GetHashCode();
 			}
 			if (HasMulticast)
 			{
-				num ^= Multicast.GetHashCode();
+				hash ^= Multicast.GetHashCode();
 			}
 			if (HasUrlText)
 			{
-				num ^= UrlText.GetHashCode();
+				hash ^= UrlText.GetHashCode();
 			}
 			if (HasUrlNumber)
 			{
-				num ^= UrlNumber.GetHashCode();
+				hash ^= UrlNumber.GetHashCode();
 			}
 			if (HasMessageStubType)
 			{
-				num ^= MessageStubType.GetHashCode();
+				hash ^= MessageStubType.GetHashCode();
 			}
 			if (HasClearMedia)
 			{
-				num ^= ClearMedia.GetHashCode();
+				hash ^= ClearMedia.GetHashCode();
 			}
-			num ^= messageStubParameters_.GetHashCode();
+			hash ^= messageStubParameters_.GetHashCode();
 			if (HasDuration)
 			{
-				num ^= Duration.GetHashCode();
+				hash ^= Duration.GetHashCode();
 			}
-			num ^= labels_.GetHashCode();
+			hash ^= labels_.GetHashCode();
 			if (paymentInfo_ != null)
 			{
-				num ^= PaymentInfo.GetHashCode();
+				hash ^= PaymentInfo.GetHashCode();
 			}
 			if (finalLiveLocation_ != null)
 			{
-				num ^= FinalLiveLocation.GetHashCode();
+				hash ^= FinalLiveLocation.GetHashCode();
 			}
 			if (quotedPaymentInfo_ != null)
 			{
-				num ^= QuotedPaymentInfo.GetHashCode();
+				hash ^= QuotedPaymentInfo.GetHashCode();
 			}
 			if (HasEphemeralStartTimestamp)
 			{
-				num ^= EphemeralStartTimestamp.GetHashCode();
+				hash ^= EphemeralStartTimestamp.GetHashCode();
 			}
 			if (HasEphemeralDuration)
 			{
-				num ^= EphemeralDuration.GetHashCode();
+				hash ^= EphemeralDuration.GetHashCode();
 			}
 			if (HasEphemeralOffToOn)
 			{
-				num ^= EphemeralOffToOn.GetHashCode();
+				hash ^= EphemeralOffToOn.GetHashCode();
 			}
 			if (HasEphemeralOutOfSync)
 			{
-				num ^= EphemeralOutOfSync.GetHashCode();
+				hash ^= EphemeralOutOfSync.GetHashCode();
 			}
 			if (HasBizPrivacyStatus)
 			{
-				num ^= BizPrivacyStatus.GetHashCode();
+				hash ^= BizPrivacyStatus.GetHashCode();
 			}
 			if (HasVerifiedBizName)
 			{
-				num ^= VerifiedBizName.GetHashCode();
+				hash ^= VerifiedBizName.GetHashCode();
 			}
 			if (mediaData_ != null)
 			{
-				num ^= MediaData.GetHashCode();
+				hash ^= MediaData.GetHashCode();
 			}
 			if (photoChange_ != null)
 			{
-				num ^= PhotoChange.GetHashCode();
+				hash ^= PhotoChange.GetHashCode();
 			}
-			num ^= userReceipt_.GetHashCode();
-			num ^= reactions_.GetHashCode();
+			hash ^= userReceipt_.GetHashCode();
+			hash ^= reactions_.GetHashCode();
 			if (quotedStickerData_ != null)
 			{
-				num ^= QuotedStickerData.GetHashCode();
+				hash ^= QuotedStickerData.GetHashCode();
 			}
 			if (HasFutureproofData)
 			{
-				num ^= FutureproofData.GetHashCode();
+				hash ^= FutureproofData.GetHashCode();
 			}
 			if (statusPsa_ != null)
 			{
-				num ^= StatusPsa.GetHashCode();
+				hash ^= StatusPsa.GetHashCode();
 			}
-			num ^= pollUpdates_.GetHashCode();
+			hash ^= pollUpdates_.GetHashCode();
 			if (pollAdditionalMetadata_ != null)
 			{
-				num ^= PollAdditionalMetadata.GetHashCode();
+				hash ^= PollAdditionalMetadata.GetHashCode();
 			}
 			if (HasAgentId)
 			{
-				num ^= AgentId.GetHashCode();
+				hash ^= AgentId.GetHashCode();
 			}
 			if (HasStatusAlreadyViewed)
 			{
-				num ^= StatusAlreadyViewed.GetHashCode();
+				hash ^= StatusAlreadyViewed.GetHashCode();
 			}
 			if (HasMessageSecret)
 			{
-				num ^= MessageSecret.GetHashCode();
+				hash ^= MessageSecret.GetHashCode();
 			}
 			if (keepInChat_ != null)
 			{
-				num ^= KeepInChat.GetHashCode();
+				hash ^= KeepInChat.GetHashCode();
 			}
 			if (HasOriginalSelfAuthorUserJidString)
 			{
-				num ^= OriginalSelfAuthorUserJidString.GetHashCode();
+				hash ^= OriginalSelfAuthorUserJidString.GetHashCode();
 			}
 			if (HasRevokeMessageTimestamp)
 			{
-				num ^= RevokeMessageTimestamp.GetHashCode();
+				hash ^= RevokeMessageTimestamp.GetHashCode();
 			}
 			if (pinInChat_ != null)
 			{
-				num ^= PinInChat.GetHashCode();
+				hash ^= PinInChat.GetHashCode();
 			}
 			if (premiumMessageInfo_ != null)
 			{
-				num ^= PremiumMessageInfo.GetHashCode();
+				hash ^= PremiumMessageInfo.GetHashCode();
 			}
 			if (HasIs1PBizBotMessage)
 			{
-				num ^= Is1PBizBotMessage.GetHashCode();
+				hash ^= Is1PBizBotMessage.GetHashCode();
 			}
 			if (HasIsGroupHistoryMessage)
 			{
-				num ^= IsGroupHistoryMessage.GetHashCode();
+				hash ^= IsGroupHistoryMessage.GetHashCode();
 			}
 			if (HasBotMessageInvokerJid)
 			{
-				num ^= BotMessageInvokerJid.GetHashCode();
+				hash ^= BotMessageInvokerJid.GetHashCode();
 			}
 			if (commentMetadata_ != null)
 			{
-				num ^= CommentMetadata.GetHashCode();
+				hash ^= CommentMetadata.GetHashCode();
 			}
-			num ^= eventResponses_.GetHashCode();
+			hash ^= eventResponses_.GetHashCode();
 			if (reportingTokenInfo_ != null)
 			{
-				num ^= ReportingTokenInfo.GetHashCode();
+				hash ^= ReportingTokenInfo.GetHashCode();
 			}
 			if (HasNewsletterServerId)
 			{
-				num ^= NewsletterServerId.GetHashCode();
+				hash ^= NewsletterServerId.GetHashCode();
 			}
 			if (eventAdditionalMetadata_ != null)
 			{
-				num ^= EventAdditionalMetadata.GetHashCode();
+				hash ^= EventAdditionalMetadata.GetHashCode();
 			}
 			if (HasIsMentionedInStatus)
 			{
-				num ^= IsMentionedInStatus.GetHashCode();
+				hash ^= IsMentionedInStatus.GetHashCode();
 			}
-			num ^= statusMentions_.GetHashCode();
+			hash ^= statusMentions_.GetHashCode();
 			if (targetMessageId_ != null)
 			{
-				num ^= TargetMessageId.GetHashCode();
+				hash ^= TargetMessageId.GetHashCode();
 			}
-			num ^= messageAddOns_.GetHashCode();
+			hash ^= messageAddOns_.GetHashCode();
 			if (statusMentionMessageInfo_ != null)
 			{
-				num ^= StatusMentionMessageInfo.GetHashCode();
+				hash ^= StatusMentionMessageInfo.GetHashCode();
 			}
 			if (HasIsSupportAiMessage)
 			{
-				num ^= IsSupportAiMessage.GetHashCode();
+				hash ^= IsSupportAiMessage.GetHashCode();
 			}
-			num ^= statusMentionSources_.GetHashCode();
-			num ^= supportAiCitations_.GetHashCode();
+			hash ^= statusMentionSources_.GetHashCode();
+			hash ^= supportAiCitations_.GetHashCode();
 			if (HasBotTargetId)
 			{
-				num ^= BotTargetId.GetHashCode();
+				hash ^= BotTargetId.GetHashCode();
 			}
 			if (groupHistoryIndividualMessageInfo_ != null)
 			{
-				num ^= GroupHistoryIndividualMessageInfo.GetHashCode();
+				hash ^= GroupHistoryIndividualMessageInfo.GetHashCode();
 			}
 			if (groupHistoryBundleInfo_ != null)
 			{
-				num ^= GroupHistoryBundleInfo.GetHashCode();
+				hash ^= GroupHistoryBundleInfo.GetHashCode();
 			}
 			if (interactiveMessageAdditionalMetadata_ != null)
 			{
-				num ^= InteractiveMessageAdditionalMetadata.GetHashCode();
+				hash ^= InteractiveMessageAdditionalMetadata.GetHashCode();
 			}
 			if (quarantinedMessage_ != null)
 			{
-				num ^= QuarantinedMessage.GetHashCode();
+				hash ^= QuarantinedMessage.GetHashCode();
 			}
 			if (_unknownFields != null)
 			{
-				num ^= _unknownFields.GetHashCode();
+				hash ^= _unknownFields.GetHashCode();
 			}
-			return num;
+			return hash;
 		}
 
 		[DebuggerNonUserCode]
@@ -3215,246 +3215,246 @@ namespace Proto
 		[GeneratedCode("protoc", null)]
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (key_ != null)
 			{
-				num += 1 + CodedOutputStream.ComputeMessageSize(Key);
+				size += 1 + CodedOutputStream.ComputeMessageSize(Key);
 			}
 			if (message_ != null)
 			{
-				num += 1 + CodedOutputStream.ComputeMessageSize(Message);
+				size += 1 + CodedOutputStream.ComputeMessageSize(Message);
 			}
 			if (HasMessageTimestamp)
 			{
-				num += 1 + CodedOutputStream.ComputeUInt64Size(MessageTimestamp);
+				size += 1 + CodedOutputStream.ComputeUInt64Size(MessageTimestamp);
 			}
 			if (HasStatus)
 			{
-				num += 1 + CodedOutputStream.ComputeEnumSize((int)Status);
+				size += 1 + CodedOutputStream.ComputeEnumSize((int)Status);
 			}
 			if (HasParticipant)
 			{
-				num += 1 + CodedOutputStream.ComputeStringSize(Participant);
+				size += 1 + CodedOutputStream.ComputeStringSize(Participant);
 			}
 			if (HasMessageC2STimestamp)
 			{
-				num += 1 + CodedOutputStream.ComputeUInt64Size(MessageC2STimestamp);
+				size += 1 + CodedOutputStream.ComputeUInt64Size(MessageC2STimestamp);
 			}
 			if (HasIgnore)
 			{
-				num += 3;
+				size += 3;
 			}
 			if (HasStarred)
 			{
-				num += 3;
+				size += 3;
 			}
 			if (HasBroadcast)
 			{
-				num += 3;
+				size += 3;
 			}
 			if (HasPushName)
 			{
-				num += 2 + CodedOutputStream.ComputeStringSize(PushName);
+				size += 2 + CodedOutputStream.ComputeStringSize(PushName);
 			}
 			if (HasMediaCiphertextSha256)
 			{
-				num += 2 + CodedOutputStream.ComputeBytesSize(MediaCiphertextSha256);
+				size += 2 + CodedOutputStream.ComputeBytesSize(MediaCiphertextSha256);
 			}
 			if (HasMulticast)
 			{
-				num += 3;
+				size += 3;
 			}
 			if (HasUrlText)
 			{
-				num += 3;
+				size += 3;
 			}
 			if (HasUrlNumber)
 			{
-				num += 3;
+				size += 3;
 			}
 			if (HasMessageStubType)
 			{
-				num += 2 + CodedOutputStream.ComputeEnumSize((int)MessageStubType);
+				size += 2 + CodedOutputStream.ComputeEnumSize((int)MessageStubType);
 			}
 			if (HasClearMedia)
 			{
-				num += 3;
+				size += 3;
 			}
-			num += messageStubParameters_.CalculateSize(_repeated_messageStubParameters_codec);
+			size += messageStubParameters_.CalculateSize(_repeated_messageStubParameters_codec);
 			if (HasDuration)
 			{
-				num += 2 + CodedOutputStream.ComputeUInt32Size(Duration);
+				size += 2 + CodedOutputStream.ComputeUInt32Size(Duration);
 			}
-			num += labels_.CalculateSize(_repeated_labels_codec);
+			size += labels_.CalculateSize(_repeated_labels_codec);
 			if (paymentInfo_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(PaymentInfo);
+				size += 2 + CodedOutputStream.ComputeMessageSize(PaymentInfo);
 			}
 			if (finalLiveLocation_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(FinalLiveLocation);
+				size += 2 + CodedOutputStream.ComputeMessageSize(FinalLiveLocation);
 			}
 			if (quotedPaymentInfo_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(QuotedPaymentInfo);
+				size += 2 + CodedOutputStream.ComputeMessageSize(QuotedPaymentInfo);
 			}
 			if (HasEphemeralStartTimestamp)
 			{
-				num += 2 + CodedOutputStream.ComputeUInt64Size(EphemeralStartTimestamp);
+				size += 2 + CodedOutputStream.ComputeUInt64Size(EphemeralStartTimestamp);
 			}
 			if (HasEphemeralDuration)
 			{
-				num += 2 + CodedOutputStream.ComputeUInt32Size(EphemeralDuration);
+				size += 2 + CodedOutputStream.ComputeUInt32Size(EphemeralDuration);
 			}
 			if (HasEphemeralOffToOn)
 			{
-				num += 3;
+				size += 3;
 			}
 			if (HasEphemeralOutOfSync)
 			{
-				num += 3;
+				size += 3;
 			}
 			if (HasBizPrivacyStatus)
 			{
-				num += 2 + CodedOutputStream.ComputeEnumSize((int)BizPrivacyStatus);
+				size += 2 + CodedOutputStream.ComputeEnumSize((int)BizPrivacyStatus);
 			}
 			if (HasVerifiedBizName)
 			{
-				num += 2 + CodedOutputStream.ComputeStringSize(VerifiedBizName);
+				size += 2 + CodedOutputStream.ComputeStringSize(VerifiedBizName);
 			}
 			if (mediaData_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(MediaData);
+				size += 2 + CodedOutputStream.ComputeMessageSize(MediaData);
 			}
 			if (photoChange_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(PhotoChange);
+				size += 2 + CodedOutputStream.ComputeMessageSize(PhotoChange);
 			}
-			num += userReceipt_.CalculateSize(_repeated_userReceipt_codec);
-			num += reactions_.CalculateSize(_repeated_reactions_codec);
+			size += userReceipt_.CalculateSize(_repeated_userReceipt_codec);
+			size += reactions_.CalculateSize(_repeated_reactions_codec);
 			if (quotedStickerData_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(QuotedStickerData);
+				size += 2 + CodedOutputStream.ComputeMessageSize(QuotedStickerData);
 			}
 			if (HasFutureproofData)
 			{
-				num += 2 + CodedOutputStream.ComputeBytesSize(FutureproofData);
+				size += 2 + CodedOutputStream.ComputeBytesSize(FutureproofData);
 			}
 			if (statusPsa_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(StatusPsa);
+				size += 2 + CodedOutputStream.ComputeMessageSize(StatusPsa);
 			}
-			num += pollUpdates_.CalculateSize(_repeated_pollUpdates_codec);
+			size += pollUpdates_.CalculateSize(_repeated_pollUpdates_codec);
 			if (pollAdditionalMetadata_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(PollAdditionalMetadata);
+				size += 2 + CodedOutputStream.ComputeMessageSize(PollAdditionalMetadata);
 			}
 			if (HasAgentId)
 			{
-				num += 2 + CodedOutputStream.ComputeStringSize(AgentId);
+				size += 2 + CodedOutputStream.ComputeStringSize(AgentId);
 			}
 			if (HasStatusAlreadyViewed)
 			{
-				num += 3;
+				size += 3;
 			}
 			if (HasMessageSecret)
 			{
-				num += 2 + CodedOutputStream.ComputeBytesSize(MessageSecret);
+				size += 2 + CodedOutputStream.ComputeBytesSize(MessageSecret);
 			}
 			if (keepInChat_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(KeepInChat);
+				size += 2 + CodedOutputStream.ComputeMessageSize(KeepInChat);
 			}
 			if (HasOriginalSelfAuthorUserJidString)
 			{
-				num += 2 + CodedOutputStream.ComputeStringSize(OriginalSelfAuthorUserJidString);
+				size += 2 + CodedOutputStream.ComputeStringSize(OriginalSelfAuthorUserJidString);
 			}
 			if (HasRevokeMessageTimestamp)
 			{
-				num += 2 + CodedOutputStream.ComputeUInt64Size(RevokeMessageTimestamp);
+				size += 2 + CodedOutputStream.ComputeUInt64Size(RevokeMessageTimestamp);
 			}
 			if (pinInChat_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(PinInChat);
+				size += 2 + CodedOutputStream.ComputeMessageSize(PinInChat);
 			}
 			if (premiumMessageInfo_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(PremiumMessageInfo);
+				size += 2 + CodedOutputStream.ComputeMessageSize(PremiumMessageInfo);
 			}
 			if (HasIs1PBizBotMessage)
 			{
-				num += 3;
+				size += 3;
 			}
 			if (HasIsGroupHistoryMessage)
 			{
-				num += 3;
+				size += 3;
 			}
 			if (HasBotMessageInvokerJid)
 			{
-				num += 2 + CodedOutputStream.ComputeStringSize(BotMessageInvokerJid);
+				size += 2 + CodedOutputStream.ComputeStringSize(BotMessageInvokerJid);
 			}
 			if (commentMetadata_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(CommentMetadata);
+				size += 2 + CodedOutputStream.ComputeMessageSize(CommentMetadata);
 			}
-			num += eventResponses_.CalculateSize(_repeated_eventResponses_codec);
+			size += eventResponses_.CalculateSize(_repeated_eventResponses_codec);
 			if (reportingTokenInfo_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(ReportingTokenInfo);
+				size += 2 + CodedOutputStream.ComputeMessageSize(ReportingTokenInfo);
 			}
 			if (HasNewsletterServerId)
 			{
-				num += 2 + CodedOutputStream.ComputeUInt64Size(NewsletterServerId);
+				size += 2 + CodedOutputStream.ComputeUInt64Size(NewsletterServerId);
 			}
 			if (eventAdditionalMetadata_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(EventAdditionalMetadata);
+				size += 2 + CodedOutputStream.ComputeMessageSize(EventAdditionalMetadata);
 			}
 			if (HasIsMentionedInStatus)
 			{
-				num += 3;
+				size += 3;
 			}
-			num += statusMentions_.CalculateSize(_repeated_statusMentions_codec);
+			size += statusMentions_.CalculateSize(_repeated_statusMentions_codec);
 			if (targetMessageId_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(TargetMessageId);
+				size += 2 + CodedOutputStream.ComputeMessageSize(TargetMessageId);
 			}
-			num += messageAddOns_.CalculateSize(_repeated_messageAddOns_codec);
+			size += messageAddOns_.CalculateSize(_repeated_messageAddOns_codec);
 			if (statusMentionMessageInfo_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(StatusMentionMessageInfo);
+				size += 2 + CodedOutputStream.ComputeMessageSize(StatusMentionMessageInfo);
 			}
 			if (HasIsSupportAiMessage)
 			{
-				num += 3;
+				size += 3;
 			}
-			num += statusMentionSources_.CalculateSize(_repeated_statusMentionSources_codec);
-			num += supportAiCitations_.CalculateSize(_repeated_supportAiCitations_codec);
+			size += statusMentionSources_.CalculateSize(_repeated_statusMentionSources_codec);
+			size += supportAiCitations_.CalculateSize(_repeated_supportAiCitations_codec);
 			if (HasBotTargetId)
 			{
-				num += 2 + CodedOutputStream.ComputeStringSize(BotTargetId);
+				size += 2 + CodedOutputStream.ComputeStringSize(BotTargetId);
 			}
 			if (groupHistoryIndividualMessageInfo_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(GroupHistoryIndividualMessageInfo);
+				size += 2 + CodedOutputStream.ComputeMessageSize(GroupHistoryIndividualMessageInfo);
 			}
 			if (groupHistoryBundleInfo_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(GroupHistoryBundleInfo);
+				size += 2 + CodedOutputStream.ComputeMessageSize(GroupHistoryBundleInfo);
 			}
 			if (interactiveMessageAdditionalMetadata_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(InteractiveMessageAdditionalMetadata);
+				size += 2 + CodedOutputStream.ComputeMessageSize(InteractiveMessageAdditionalMetadata);
 			}
 			if (quarantinedMessage_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(QuarantinedMessage);
+				size += 2 + CodedOutputStream.ComputeMessageSize(QuarantinedMessage);
 			}
 			if (_unknownFields != null)
 			{
-				num += _unknownFields.CalculateSize();
+				size += _unknownFields.CalculateSize();
 			}
-			return num;
+			return size;
 		}
 
 		[DebuggerNonUserCode]
@@ -3794,14 +3794,14 @@ namespace Proto
 		[GeneratedCode("protoc", null)]
 		public void MergeFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				if ((num & 7u) == 4)
+				if ((tag & 7u) == 4)
 				{
 					break;
 				}
-				switch (num)
+				switch (tag)
 				{
 				case 10u:
 					if (key_ == null)
