@@ -133,11 +133,11 @@ namespace Proto {
                 output.WriteEnum((int) MediaUploadResult);
               }
               if (stickerMessage_ != null) {
-                output.WriteRawTag(LiveLocationMessageFieldNumber);
+                output.WriteRawTag(18);
                 output.WriteMessage(StickerMessage);
               }
               if (linkPreviewResponse_ != null) {
-                output.WriteRawTag(Message.StickerMessageFieldNumber);
+                output.WriteRawTag(26);
                 output.WriteMessage(LinkPreviewResponse);
               }
               if (placeholderMessageResendResponse_ != null) {
@@ -145,27 +145,27 @@ namespace Proto {
                 output.WriteMessage(PlaceholderMessageResendResponse);
               }
               if (waffleNonceFetchRequestResponse_ != null) {
-                output.WriteRawTag(ButtonsMessageFieldNumber);
+                output.WriteRawTag(42);
                 output.WriteMessage(WaffleNonceFetchRequestResponse);
               }
               if (fullHistorySyncOnDemandRequestResponse_ != null) {
-                output.WriteRawTag(PollUpdateMessageFieldNumber);
+                output.WriteRawTag(50);
                 output.WriteMessage(FullHistorySyncOnDemandRequestResponse);
               }
               if (companionMetaNonceFetchRequestResponse_ != null) {
-                output.WriteRawTag(EditedMessageFieldNumber);
+                output.WriteRawTag(58);
                 output.WriteMessage(CompanionMetaNonceFetchRequestResponse);
               }
               if (syncdSnapshotFatalRecoveryResponse_ != null) {
-                output.WriteRawTag(PtvMessageFieldNumber);
+                output.WriteRawTag(66);
                 output.WriteMessage(SyncdSnapshotFatalRecoveryResponse);
               }
               if (companionCanonicalUserNonceFetchRequestResponse_ != null) {
-                output.WriteRawTag(LottieStickerMessageFieldNumber);
+                output.WriteRawTag(74);
                 output.WriteMessage(CompanionCanonicalUserNonceFetchRequestResponse);
               }
               if (historySyncChunkRetryResponse_ != null) {
-                output.WriteRawTag(SecretEncryptedMessageFieldNumber);
+                output.WriteRawTag(82);
                 output.WriteMessage(HistorySyncChunkRetryResponse);
               }
               // Unknown fields go last, after all known fields, so that a round trip keeps bytes

@@ -541,7 +541,7 @@ namespace Proto {
             output.WriteBytes(FileSha256);
           }
           if (HasFileEncSha256) {
-            output.WriteRawTag((byte) StickerMessageFieldNumber);
+            output.WriteRawTag(26);
             output.WriteBytes(FileEncSha256);
           }
           if (HasMediaKey) {
@@ -550,39 +550,39 @@ namespace Proto {
             output.WriteBytes(MediaKey);
           }
           if (HasMimetype) {
-            output.WriteRawTag((byte) ButtonsMessageFieldNumber);
+            output.WriteRawTag(42);
             output.WriteString(Mimetype);
           }
           if (HasHeight) {
-            output.WriteRawTag((byte) InteractiveResponseMessageFieldNumber);
+            output.WriteRawTag(48);
             output.WriteUInt32(Height);
           }
           if (HasWidth) {
-            output.WriteRawTag((byte) EncReactionMessageFieldNumber);
+            output.WriteRawTag(56);
             output.WriteUInt32(Width);
           }
           if (HasDirectPath) {
-            output.WriteRawTag((byte) PtvMessageFieldNumber);
+            output.WriteRawTag(66);
             output.WriteString(DirectPath);
           }
           if (HasFileLength) {
-            output.WriteRawTag((byte) BcallMessageFieldNumber);
+            output.WriteRawTag(72);
             output.WriteUInt64(FileLength);
           }
           if (HasMediaKeyTimestamp) {
-            output.WriteRawTag((byte) PlaceholderMessageFieldNumber);
+            output.WriteRawTag(80);
             output.WriteInt64(MediaKeyTimestamp);
           }
           if (HasFirstFrameLength) {
-            output.WriteRawTag((byte) PollResultSnapshotMessageFieldNumber);
+            output.WriteRawTag(88);
             output.WriteUInt32(FirstFrameLength);
           }
           if (HasFirstFrameSidecar) {
-            output.WriteRawTag((byte) StatusNotificationMessageFieldNumber);
+            output.WriteRawTag(98);
             output.WriteBytes(FirstFrameSidecar);
           }
           if (HasIsAnimated) {
-            output.WriteRawTag((byte) BotForwardedMessageFieldNumber);
+            output.WriteRawTag(104);
             output.WriteBool(IsAnimated);
           }
           if (HasPngThumbnail) {
