@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Proto.Tests
 {
-    public class StandaloneJobTests
+    public class StandaloneMessageTests
     {
         private static ByteString Bytes(string s) => ByteString.CopyFromUtf8(s);
 
